@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace PellaNia
+{
+    public class AppInfoPageModel: BasePageModel
+    {
+        public AppInfoPageModel()
+        {
+        }
+    }
+}

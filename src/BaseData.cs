@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Mono.Data.Sqlite;
+using System.Text;
+using System.Data;
+using System.Threading.Tasks;
+using System.Linq;
+using System.Net;
+
+
+namespace PellaNia
+{
+    public class BaseData<T> where T : BaseModel, new()
+    {
+        public virtual async Task Insert(IList<T> item)
+        {
+            var cmd = new StringBuilder();
+            foreach (var i in item)
+            {
+                cmd.Append(UpsertCommand(i));
+            }
+            using (var connection = await GetConnection(OwnerId))
+            {
+                SqliteCommand command = new SqliteCommand(cmd.ToString(), connection);
+                await command.ExecuteNonQueryAsync();
+
+            }
+        }
+
+        public static string OwnerId { get; set; }
+
+        public void SetConnection(string database)
+        {
+            OwnerId = database;
+        }
+
+        public virtual async Task Insert(T item)
+        {
+
+            await InsertSingle(item);
+        }
+
+
+        private async Task InsertSingle(T item)
+        {
+            var cmd = UpsertCommand(item);
+            using (var connection = await GetConnection(OwnerId))
+            {
+                var command = new SqliteCommand(cmd.ToString(), connection);
+                await command.ExecuteNonQueryAsync();
+
+            }
+
+        }
+        static StringBuilder UpsertCommand(T item)
+        {
+
+            var tableName = item.GetType().Name;
+            var cmd = new StringBuilder();
+            cmd.Append("INSERT OR REPLACE INTO ").Append(tableName);
+            cmd.Append(" ( ");
+            cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => x.Key)));
+
+            cmd.Append(", id ) VALUES (");
+            cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => x.Value)));
+            cmd.Append(",(SELECT id FROM " + tableName + " WHERE id = '" + (item.id ?? string.Empty).Replace("'", "''") + "')); ");
+            return cmd;
+        }
+
+
+
+        public virtual async Task Delete()
+        {
+            try
+            {
+                await Delete(null);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public virtual async Task Delete(string id)
+        {
+            try
+            {
+
+                var cmd = new StringBuilder();
+                cmd.Append("DELETE FROM " + typeof(T).Name + " WHERE id=@id");
+                using (var connection = await GetConnection(OwnerId))
+                {
+                    var command = new SqliteCommand(cmd.ToString(), connection);
+
+                    command.Parameters.Add(new SqliteParameter("@id", DbType.String, id.Length)).Value = id;
+
+                    await command.ExecuteNonQueryAsync();
+
+
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public virtual async Task<T> Select(string key)
+        {
+            var where = new Dictionary<string, string>();
+            where.Add("id", key);
+            var results = await SelectWhere(where);
+            if (results.Count == 0)
+            {
+                return null;
+            }
+            else
+            {
+                return results.First();
+            }
+        }
+        public async Task<List<T>> SelectWhere(Dictionary<string, string> where)
+        {
+            var cmd = new StringBuilder();
+            cmd.Append("SELECT * FROM " + typeof(T).Name);
+            if (where != null)
+            {
+                cmd.Append(" WHERE (" + string.Join(" AND ", where.Select(x => x.Key + "='" + (x.Value ?? string.Empty).Replace("'", "''") + "'")) + ")");
+            }
+            return await LocalSelect(cmd);
+        }
+        public virtual async Task<List<T>> Select()
+        {
+
+
+            T singleItem = new T();
+            var cmd = new StringBuilder();
+            cmd.Append("SELECT * FROM " + typeof(T).Name);
+            return await LocalSelect(cmd);
+
+        }
+
+
+        protected async Task<Int32> LocalSelectReturnInt32(StringBuilder cmd)
+        {
+
+            using (var connection = await GetConnection(OwnerId))
+            {
+                var command = new SqliteCommand(cmd.ToString(), connection);
+                var reader = await command.ExecuteReaderAsync();
+                reader.Read();
+                if (reader.HasRows)
+                {
+                    return reader.GetInt32(0);
+                }
+                return 0;
+            }
+        }
+        protected async Task<List<T>> LocalSelect(StringBuilder cmd)
+        {
+            List<T> results = new List<T>();
+            using (var connection = await GetConnection(OwnerId))
+            {
+                var command = new SqliteCommand(cmd.ToString(), connection);
+                var reader = await command.ExecuteReaderAsync();
+                if (reader.HasRows)
+                {
+                    var singleItem = (T)Activator.CreateInstance(typeof(T));
+                    var type = singleItem.GetType();
+                    var properties = singleItem.GetType().GetProperties()
+                        .Where(x => singleItem.NotLocallySaved.Contains(x.Name) == false).ToList();
+
+                    while (reader.Read())
+                    {
+                        singleItem = (T)Activator.CreateInstance(typeof(T));
+                        var valueDictionary = new Dictionary<String, String>();
+                        foreach (var p in properties)
+                        {
+                            valueDictionary.Add(p.Name, String.IsNullOrEmpty(reader[p.Name].ToString()) ? string.Empty : WebUtility.HtmlDecode(reader[p.Name].ToString()));
+                        }
+                        results.Add(valueDictionary.ToObject<T>());
+                    }
+                }
+            }
+
+            return results;
+        }
+
+        private static async Task<SqliteConnection> GetConnection(string database)
+        {
+
+            var filestore = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
+            var path = System.IO.Path.Combine(filestore, database + ".db");
+            var connection = new SqliteConnection("Data Source=" + path);
+            await connection.OpenAsync();
+            return connection;
+        }
+
+        public void RemoveDatabase(string database)
+        {
+            var filestore = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
+            var path = System.IO.Path.Combine(filestore, database + ".db");
+            var exists = System.IO.File.Exists(path);
+            if (exists)
+            {
+                System.IO.File.Delete(path);
+            }
+
+        }
+    }
+
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace PellaNia
+{
+	public class ClubStatusData : BaseData<ClubStatusModel>
+    {
+		public ClubStatusData()
+        {
+		}
+    }
+}

@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+
+namespace PellaNia
+{
+    public class DealDetailsPageModel : BasePageModel
+    {
+        public DealModel Deal { get; set; }
+
+        public bool RedeemNowVisible
+        {
+            get
+            {
+                return Deal.IsFlyerOffer != "True";
+            }
+        }
+    }
+}

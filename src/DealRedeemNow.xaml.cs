@@ -1,0 +1,55 @@
+using System;
+
+using Xamarin.Forms;
+
+namespace PellaNia
+{
+	public partial class DealRedeemNowPage : BaseContentPage<DealRedeemNowPageModel>
+	{
+		static Countdown countdown;
+
+		public DealRedeemNowPage() : this(new DealModel())
+		{
+
+		}
+
+		public DealRedeemNowPage(DealModel model)
+		{
+			InitializeComponent();
+			Title = "Show Cashier".ToGlobalString();
+			Model = new DealRedeemNowPageModel()
+			{
+				Deal = model,
+			};
+
+			if (Model.Deal.IsFlyerOffer == "True")
+            {
+				CountdownLabel.IsVisible = false;
+            }
+            else
+            {
+                CountdownLabel.IsVisible = true;
+                countdown = new Countdown();
+                countdown.Timeout += Countdown_Timeout;
+                countdown.StartUpdating(300f, 1f);
+                CountdownLabel.SetBinding(Label.TextProperty, nameof(Countdown.RemainTime),
+                    converter: new CountdownConverter());
+
+                CountdownLabel.BindingContext = countdown;
+            }
+        }
+
+        async void RedeemNowClicked(object sender, EventArgs e)
+		{
+			DealManager.Instance.RedeemOffer(Model.Deal);
+			await Navigation.PopToRootAsync();
+			DealRedeemNowPage.countdown.StopUpdating();
+		}
+
+		private async void Countdown_Timeout(object sender, EventArgs e)
+		{
+			DealManager.Instance.RedeemOffer(Model.Deal);
+			await Navigation.PopToRootAsync();
+		}
+	}
+}

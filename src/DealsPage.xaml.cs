@@ -1,0 +1,70 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+using PellaNia.Localization;
+using Xamarin.Forms;
+
+namespace PellaNia
+{	
+	public partial class DealsPage : BaseContentPage<DealsPageModel>
+	{
+		private string storeId;
+
+		public DealsPage (LocationListItemPageModel item)
+		{
+			InitializeComponent ();
+			storeId = item.id; 
+			Title = "Deals".ToGlobalString();
+
+			DealManager.Instance.Completed += Instance_Completed;
+			DealManager.Instance.CompletedSingle += Instance_CompletedSingle;
+
+			LocalListView.ItemSelected += LocalListView_ItemSelected;
+
+			MainTask.Add(Task.Factory.StartNew (async () => 
+				{
+					Device.BeginInvokeOnMainThread(()=>IsBusy = true);
+					var dealsPage = Model;
+					var a = await DealManager.Instance.GetStoreOffersAsync(storeId);
+					var oc = new ObservableCollection<DealModel>(a);
+					dealsPage.Deals = oc;
+				}
+			)
+			);
+
+		}
+
+		void Instance_Completed (string id, ObservableCollection<DealModel> item)
+		{
+			Device.BeginInvokeOnMainThread (async () => 
+			{
+				Model.Deals = new ObservableCollection<DealModel>();
+				var Redeemed = await RedeemedDealManager.Instance.GetLocal();
+	
+				for (int i = 0; i < item.Count; i++) {
+					var single = item [i];
+					if (Redeemed.Count (x => x.id == single.id && x.UsesAvailable == "0") == 0) 
+					{ 
+						Model.Deals.Add (single);
+					}
+				}
+				LocalListView.ItemsSource = Model.Deals;
+				IsBusy = false;
+			}
+			);
+		}
+
+		async void Instance_CompletedSingle (string id, DealModel item)
+		{
+			Device.BeginInvokeOnMainThread(()=>IsBusy = false);
+			await Navigation.PushAsync(new DealDetails(item));
+		}
+
+		void LocalListView_ItemSelected (object sender, SelectedItemChangedEventArgs e)
+		{
+			Device.BeginInvokeOnMainThread(()=>IsBusy = true);
+			DealManager.Instance.GetSingleOfferAsync(int.Parse((e.SelectedItem as DealModel).id));
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace PellaNia
+{
+    public class FavoriteData : PellaNia.BaseData<PellaNia.FavoriteModel>
+    {
+        public FavoriteData() : base()
+        {
+
+        }
+    }
+}

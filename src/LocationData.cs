@@ -1,0 +1,9 @@
+namespace PellaNia
+{
+	public class LocationData : BaseData<LocationModel>
+	{		
+		public LocationData ()
+		{			
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace PellaNia {
+	public class MoreData : BaseData<MoreModel> {
+		public MoreData()
+		{}
+	}
+} 

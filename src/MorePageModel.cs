@@ -1,0 +1,9 @@
+namespace PellaNia
+{
+	public class MorePageModel : MoreModel
+	{
+		public MorePageModel()
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace PellaNia
+{
+	public class RedeemedDealData : BaseData<RedeemedDealModel>
+	{
+		public RedeemedDealData()
+		{
+		}
+	}
+
+	public class RedeemedDealModel : DealModel
+	{
+		public RedeemedDealModel()
+		{
+
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.ObjectModel;
+using Xamarin.Forms;
+
+namespace PellaNia
+{
+    public partial class SpecialOffersEarnedPage : BaseContentPage<SpecialOffersEarnedPageModel>
+    {
+        public SpecialOffersEarnedPage()
+        {
+            InitializeComponent();
+            DealManager.Instance.Completed += Instance_Completed;
+			DealManager.Instance.CompletedSingle += Instance_CompletedSingle;
+			LocalListView.ItemSelected += LocalListView_ItemSelected;
+			DealManager.Instance.GetPartnerOffersAsync("-1");
+		}
+
+		private void Instance_Completed(string id, ObservableCollection<DealModel> item)
+		{
+			LocalListView.ItemsSource = item;
+		}
+
+		private async void Instance_CompletedSingle(string id, DealModel item)
+		{
+			await this.Navigation.PushAsync(new DealDetails(item));
+		}
+
+		private void LocalListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+		{
+			DealManager.Instance.GetSingleOfferAsync(int.Parse((e.SelectedItem as DealModel).id));
+		}
+    }
+
+    public class SpecialOffersEarnedPageModel : BasePageModel
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using PellaNia.BI.Managers;
+using PellaNia.BI.Models;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace PellaNia
+{
+    public class StartUpPage : NavigationPage
+    {
+        public StartUpPage(Page firstPage)
+            : base(firstPage)
+        {
+        }
+    }
+}

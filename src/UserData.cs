@@ -1,0 +1,7 @@
+namespace PellaNia
+{
+    public class UserData : BaseData<PellaNia.UserModel>
+    {
+        public UserData() : base() { }
+    }
+}
