@@ -532,6 +532,268 @@ namespace PellaNia.PellaNiaServices
         public void KBvalidatePinAsync(string cardNo, string pin, string subProgramID) {
             this.KBvalidatePinAsync(cardNo, pin, subProgramID, null);
         }
+
+        public void KBvalidatePinAsync(string cardNo, string pin, string subProgramID, object userState) {
+            if ((this.KBvalidatePinOperationCompleted == null)) {
+                this.KBvalidatePinOperationCompleted = new System.Threading.SendOrPostCallback(this.OnKBvalidatePinOperationCompleted);
+            }
+            this.InvokeAsync("KBvalidatePin", new object[] {
+                        cardNo,
+                        pin,
+                        subProgramID}, this.KBvalidatePinOperationCompleted, userState);
+        }
+        
+        private void OnKBvalidatePinOperationCompleted(object arg) {
+            if ((this.KBvalidatePinCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.KBvalidatePinCompleted(this, new KBvalidatePinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/GetFavStores", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public localstores[] GetFavStores(string storeIDs) {
+            object[] results = this.Invoke("GetFavStores", new object[] {
+                        storeIDs});
+            return ((localstores[])(results[0]));
+        }
+
+        public void GetFavStoresAsync(string storeIDs) {
+            this.GetFavStoresAsync(storeIDs, null);
+        }
+
+        public void GetFavStoresAsync(string storeIDs, object userState) {
+            if ((this.GetFavStoresOperationCompleted == null)) {
+                this.GetFavStoresOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFavStoresOperationCompleted);
+            }
+            this.InvokeAsync("GetFavStores", new object[] {
+                        storeIDs}, this.GetFavStoresOperationCompleted, userState);
+        }
+        
+        private void OnGetFavStoresOperationCompleted(object arg) {
+            if ((this.GetFavStoresCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetFavStoresCompleted(this, new GetFavStoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/KBRegistered", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool KBRegistered(string cardNo, string subProgramID) {
+            object[] results = this.Invoke("KBRegistered", new object[] {
+                        cardNo,
+                        subProgramID});
+            return ((bool)(results[0]));
+        }
+
+        public void KBRegisteredAsync(string cardNo, string subProgramID) {
+            this.KBRegisteredAsync(cardNo, subProgramID, null);
+        }
+
+        public void KBRegisteredAsync(string cardNo, string subProgramID, object userState) {
+            if ((this.KBRegisteredOperationCompleted == null)) {
+                this.KBRegisteredOperationCompleted = new System.Threading.SendOrPostCallback(this.OnKBRegisteredOperationCompleted);
+            }
+            this.InvokeAsync("KBRegistered", new object[] {
+                        cardNo,
+                        subProgramID}, this.KBRegisteredOperationCompleted, userState);
+        }
+        
+        private void OnKBRegisteredOperationCompleted(object arg) {
+            if ((this.KBRegisteredCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.KBRegisteredCompleted(this, new KBRegisteredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/getKBInfo", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public KBInfo[] getKBInfo(string cardNo, string pin, string subProgramID) {
+            object[] results = this.Invoke("getKBInfo", new object[] {
+                        cardNo,
+                        pin,
+                        subProgramID});
+            return ((KBInfo[])(results[0]));
+        }
+
+        public void getKBInfoAsync(string cardNo, string pin, string subProgramID) {
+            this.getKBInfoAsync(cardNo, pin, subProgramID, null);
+        }
+
+        public void getKBInfoAsync(string cardNo, string pin, string subProgramID, object userState) {
+            if ((this.getKBInfoOperationCompleted == null)) {
+                this.getKBInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetKBInfoOperationCompleted);
+            }
+            this.InvokeAsync("getKBInfo", new object[] {
+                        cardNo,
+                        pin,
+                        subProgramID}, this.getKBInfoOperationCompleted, userState);
+        }
+        
+        private void OngetKBInfoOperationCompleted(object arg) {
+            if ((this.getKBInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getKBInfoCompleted(this, new getKBInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/getKickbackBalance", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string getKickbackBalance(string cardNo) {
+            object[] results = this.Invoke("getKickbackBalance", new object[] {
+                        cardNo});
+            return ((string)(results[0]));
+        }
+
+        public void getKickbackBalanceAsync(string cardNo) {
+            this.getKickbackBalanceAsync(cardNo, null);
+        }
+
+        public void getKickbackBalanceAsync(string cardNo, object userState) {
+            if ((this.getKickbackBalanceOperationCompleted == null)) {
+                this.getKickbackBalanceOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetKickbackBalanceOperationCompleted);
+            }
+            this.InvokeAsync("getKickbackBalance", new object[] {
+                        cardNo}, this.getKickbackBalanceOperationCompleted, userState);
+        }
+        
+        private void OngetKickbackBalanceOperationCompleted(object arg) {
+            if ((this.getKickbackBalanceCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getKickbackBalanceCompleted(this, new getKickbackBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/getMessages", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public inbox[] getMessages(string type, string id, string subProgramID) {
+            object[] results = this.Invoke("getMessages", new object[] {
+                        type,
+                        id,
+                        subProgramID});
+            return ((inbox[])(results[0]));
+        }
+
+        public void getMessagesAsync(string type, string id, string subProgramID) {
+            this.getMessagesAsync(type, id, subProgramID, null);
+        }
+
+        public void getMessagesAsync(string type, string id, string subProgramID, object userState) {
+            if ((this.getMessagesOperationCompleted == null)) {
+                this.getMessagesOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetMessagesOperationCompleted);
+            }
+            this.InvokeAsync("getMessages", new object[] {
+                        type,
+                        id,
+                        subProgramID}, this.getMessagesOperationCompleted, userState);
+        }
+        
+        private void OngetMessagesOperationCompleted(object arg) {
+            if ((this.getMessagesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getMessagesCompleted(this, new getMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/getR121Points", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string getR121Points(string userID) {
+            object[] results = this.Invoke("getR121Points", new object[] {
+                        userID});
+            return ((string)(results[0]));
+        }
+
+        public void getR121PointsAsync(string userID) {
+            this.getR121PointsAsync(userID, null);
+        }
+
+        public void getR121PointsAsync(string userID, object userState) {
+            if ((this.getR121PointsOperationCompleted == null)) {
+                this.getR121PointsOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetR121PointsOperationCompleted);
+            }
+            this.InvokeAsync("getR121Points", new object[] {
+                        userID}, this.getR121PointsOperationCompleted, userState);
+        }
+        
+        private void OngetR121PointsOperationCompleted(object arg) {
+            if ((this.getR121PointsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getR121PointsCompleted(this, new getR121PointsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/updateDevId", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void updateDevId(string userID, string devID) {
+            this.Invoke("updateDevId", new object[] {
+                        userID,
+                        devID});
+        }
+
+        public void updateDevIdAsync(string userID, string devID) {
+            this.updateDevIdAsync(userID, devID, null);
+        }
+
+        public void updateDevIdAsync(string userID, string devID, object userState) {
+            if ((this.updateDevIdOperationCompleted == null)) {
+                this.updateDevIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateDevIdOperationCompleted);
+            }
+            this.InvokeAsync("updateDevId", new object[] {
+                        userID,
+                        devID}, this.updateDevIdOperationCompleted, userState);
+        }
+        
+        private void OnupdateDevIdOperationCompleted(object arg) {
+            if ((this.updateDevIdCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateDevIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/getBrandDB", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public brandedsubprogram getBrandDB(string subProgramID) {
+            object[] results = this.Invoke("getBrandDB", new object[] {
+                        subProgramID});
+            return ((brandedsubprogram)(results[0]));
+        }
+
+        public void getBrandDBAsync(string subProgramID) {
+            this.getBrandDBAsync(subProgramID, null);
+        }
+
+        public void getBrandDBAsync(string subProgramID, object userState) {
+            if ((this.getBrandDBOperationCompleted == null)) {
+                this.getBrandDBOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetBrandDBOperationCompleted);
+            }
+            this.InvokeAsync("getBrandDB", new object[] {
+                        subProgramID}, this.getBrandDBOperationCompleted, userState);
+        }
+        
+        private void OngetBrandDBOperationCompleted(object arg) {
+            if ((this.getBrandDBCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getBrandDBCompleted(this, new getBrandDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.example/GetQuestions", RequestNamespace="http://bcon.example/", ResponseNamespace="http://bcon.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public feedback GetQuestions(string storeID) {
+            object[] results = this.Invoke("GetQuestions", new object[] {
+                        storeID});
+            return ((feedback)(results[0]));
+        }
+
+        public void GetQuestionsAsync(string storeID) {
+            this.GetQuestionsAsync(storeID, null);
+        }
+
+        public void GetQuestionsAsync(string storeID, object userState) {
+            if ((this.GetQuestionsOperationCompleted == null)) {
+                this.GetQuestionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetQuestionsOperationCompleted);
+            }
+            this.InvokeAsync("GetQuestions", new object[] {
+                        storeID}, this.GetQuestionsOperationCompleted, userState);
+        }
+        
+        private void OnGetQuestionsOperationCompleted(object arg) {
+            if ((this.GetQuestionsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetQuestionsCompleted(this, new GetQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

@@ -6,15 +6,11 @@ namespace PellaNia.PellaNiaServices
     using System.Xml.Serialization;
     using System.ComponentModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "4.0.0.0")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(socialActivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(offeractivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(redeempointsoffersactivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Orders))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(KBRewardsListDatum[]))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BConSoap", Namespace="http://orders.service.example/")]
     public partial class BCon : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://orders.service.example/updateLineItemNew", RequestNamespace="http://orders.service.example/", ResponseNamespace="http://orders.service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void updateLineItemNew(string mID, string lineItem, string orderID, string flavor) {
