@@ -1,6 +1,3 @@
-using PellaNia.BI.Managers;
-using PellaNia.BI.Models;
-using PellaNia.BI.Services;
 using System;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;

@@ -89,15 +89,17 @@ namespace PellaNia
 
         protected async Task<ObservableCollection<TModel>> SyncLocal(List<TModel> remoteItems)
         {
-            await Task.Run(() =>
+            await Task.Run(async () =>
             {
                 foreach (var catremote in remoteItems)
                 {
-                    SyncLocalSingle(catremote);
+                    await SyncLocalSingle(catremote);
                 }
             });
 
-            return this.Items;
+            var items = await GetLocal();
+            OnCompleted(BaseData<TModel>.OwnerId, items);
+            return items;
         }
 
         protected async Task<TModel> SyncLocalSingle(TModel remoteItem)

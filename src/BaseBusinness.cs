@@ -76,6 +76,18 @@ namespace PellaNia
       return _model;
     }
 
+    public virtual async Task<ObservableCollection<TModel>> AddLocal(List<TModel> items)
+    {
+      if (items.Count > 0)
+      {
+        await Data.Insert(items);
+      }
+
+      //Refresh
+      _model = await GetLocal();
+      return _model;
+    }
+
     public virtual async Task<ObservableCollection<TModel>> GetLocal(TModel filter)
     {
       Dictionary<string, string> dicFilter = new Dictionary<string, string>();

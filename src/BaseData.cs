@@ -33,6 +33,11 @@ namespace PellaNia
         public void SetConnection(string database)
         {
             OwnerId = database;
+            using (var connection = GetConnection(OwnerId).Result)
+            {
+                var command = new SqliteCommand("CREATE TABLE IF NOT EXISTS " + typeof(T).Name + " (" + new T().ToCreateTableStatement() + ")", connection);
+                command.ExecuteNonQuery();
+            }
         }
 
         public virtual async Task Insert(T item)
@@ -92,7 +97,7 @@ namespace PellaNia
                 {
                     var command = new SqliteCommand(cmd.ToString(), connection);
 
-                    command.Parameters.Add(new SqliteParameter("@id", DbType.String, id.Length)).Value = id;
+                    command.Parameters.Add(new SqliteParameter("@id", DbType.String, id.Length) { Value = id });
 
                     await command.ExecuteNonQueryAsync();
 

@@ -31,6 +31,11 @@ namespace PellaNia
         }
 
         #endregion
+
+        protected string ToImageUrl(string s) => s.ToImageUrl();
+
+        protected string ToGlobalString(string s) => s.ToGlobalString();
+
         #region notify
 
         public event PropertyChangedEventHandler PropertyChanged;

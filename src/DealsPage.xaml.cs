@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using PellaNia.Localization;
 using Xamarin.Forms;
 
 namespace PellaNia

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using PellaNia;
 
 namespace PellaNia
@@ -37,6 +39,34 @@ namespace PellaNia
 			s = string.IsNullOrEmpty (s) ? string.Empty : s.Replace("'", "`");
 
 			return "'" + s + "'";
+		}
+
+		public static T ToObject<T>(this Dictionary<string, string> values) where T : new()
+		{
+			var item = new T();
+			foreach (var property in typeof(T).GetProperties())
+			{
+				string text;
+				if (!property.CanWrite || property.GetSetMethod() == null || !values.TryGetValue(property.Name, out text))
+				{
+					continue;
+				}
+
+				var type = property.PropertyType;
+				if (type == typeof(string))
+				{
+					property.SetValue(item, text);
+				}
+				else if (type == typeof(bool))
+				{
+					property.SetValue(item, text == "1" || text == "True");
+				}
+				else if (!string.IsNullOrEmpty(text))
+				{
+					property.SetValue(item, Convert.ChangeType(text, type, CultureInfo.InvariantCulture));
+				}
+			}
+			return item;
 		}
         
 	}

@@ -35,6 +35,15 @@ namespace PellaNia
       targetID = locationmodel.targetID;
       Latitude = locationmodel.Latitude;
       Longitude = locationmodel.Longitude;
+      Hours = locationmodel.Hours;
+      Description = locationmodel.Description;
+      PriceRegular = locationmodel.PriceRegular;
+      PriceMid = locationmodel.PriceMid;
+      PricePremium = locationmodel.PricePremium;
+      PriceDiesel = locationmodel.PriceDiesel;
+      PriceKerosene = locationmodel.PriceKerosene;
+      Email = locationmodel.Email;
+      Website = locationmodel.Website;
     }
 
     public string DefaultStoreLabel { get { return "Default Store".ToGlobalString(); } }

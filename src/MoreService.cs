@@ -55,12 +55,12 @@ namespace PellaNia
 
         public void GetAboutUs()
         {
-            WebServices.GetAboutUsAsync(ConfigurationManager.Instance.Model.SubProgramID);    
+            WebServices.GetAboutUsAsync(ConfigurationManager.Instance.Model.SubProgramID, new object());
         }
 
         public void GetHowItWorks()
         {
-            WebServices.HowItWorksAsync(ConfigurationManager.Instance.Model.SubProgramID);    
+            WebServices.HowItWorksAsync(ConfigurationManager.Instance.Model.SubProgramID, new object());
         }
 
         public void GetIcons()

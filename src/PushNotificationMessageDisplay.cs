@@ -1,5 +1,6 @@
 using PellaNia.PellaNiaServices;
 using Xamarin.Forms;
+using Device = Xamarin.Forms.Device;
 
 namespace PellaNia
 {

@@ -4,10 +4,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using PellaNia.BI.Managers;
-using PellaNia.Base;
-using PellaNia.BI.Models;
-using PellaNia.BI.Services;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
 
@@ -75,7 +71,7 @@ namespace PellaNia
             await MoreManager.Instance.GetAndSync();
             await BrandingManager.Instance.GetAndSync();
             await FavoriteManager.Instance.GetAndSync();
-            await InboxManager.Instance.GetAndSync();
+            await AlertManager.Instance.GetAndSync();
             var users = UserManager.Instance.GetLocal().Result;
             if (users.Count == 0)
                 await UserManager.Instance.GetAndSync();

@@ -1,5 +1,3 @@
-using PellaNia.BI.Managers;
-using PellaNia.BI.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

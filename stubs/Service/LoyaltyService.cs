@@ -4,6 +4,7 @@
 // declares for that operation, serialising the proxy's own data classes. A GET at the data file's feed
 // path answers the social-feed JSON.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -25,6 +26,16 @@ namespace PellaNia.Service
         readonly HttpListener listener = new HttpListener();
         readonly Operations operations;
         readonly object sync = new object();
+
+        /// <summary>
+        /// Every operation answered, as printed: op(arguments).
+        /// </summary>
+        public string[] Calls
+        {
+            get { lock (sync) return calls.ToArray(); }
+        }
+
+        readonly List<string> calls = new List<string>();
 
         public LoyaltyService(string dataFile)
         {
@@ -118,7 +129,8 @@ namespace PellaNia.Service
                 return element == null ? null : Convert.ChangeType(element.InnerText, p.ParameterType, System.Globalization.CultureInfo.InvariantCulture);
             }).ToArray();
             var result = handler.Invoke(operations, arguments);
-            Console.WriteLine("[service] {0}({1})", op, string.Join(", ", arguments));
+            calls.Add(string.Format("{0}({1})", op, string.Join(", ", arguments)));
+            Console.WriteLine("[service] " + calls.Last());
 
             var xml = new StringBuilder();
             xml.AppendFormat("<{0}Response xmlns=\"{1}\">", op, ns);

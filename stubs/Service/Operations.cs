@@ -107,6 +107,8 @@ namespace PellaNia.Service
 
         public inbox[] getMessages(string type, string id, string subProgramID)
         {
+            if (string.IsNullOrEmpty(id))
+                return new inbox[0];
             var user = UserOf(id);
             if (user.Inbox == null)
             {

@@ -1,0 +1,9 @@
+namespace PellaNia
+{
+    public class BrandingData : BaseData<BrandingModel>
+    {
+        public BrandingData()
+        {
+        }
+    }
+}

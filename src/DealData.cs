@@ -1,0 +1,9 @@
+namespace PellaNia
+{
+    public class DealData : BaseData<DealModel>
+    {
+        public DealData()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PellaNia
+{
+    public class HomePageModel : BasePageModel
+    {
+        public HomePageModel()
+        {
+        }
+    }
+}

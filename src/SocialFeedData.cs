@@ -1,0 +1,9 @@
+namespace PellaNia
+{
+    public class SocialFeedData : BaseData<SocialFeedModel>
+    {
+        public SocialFeedData()
+        {
+        }
+    }
+}
