@@ -16,6 +16,8 @@ namespace PellaNia
             this.Hours = item.Hours;
             this.id = item.id;
             this.Image = item.Image;
+            this.Latitude = item.Latitude;
+            this.Longitude = item.Longitude;
             this.LocalStore = item.LocalStore;
             this.LoyaltyProgramId = item.LoyaltyProgramId;
             this.NpcStoreId = item.NpcStoreId;

@@ -21,6 +21,12 @@ namespace PellaNia
             FeedbackManager.Instance.Service.FeedbackSent += FeedbackManager_Instance_Service_FeedbackSent;
         }
 
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            FeedbackManager.Instance.Service.FeedbackSent -= FeedbackManager_Instance_Service_FeedbackSent;
+        }
+
         void FeedbackManager_Instance_Service_FeedbackSent(string user, bool success)
         {
             Device.BeginInvokeOnMainThread(() =>

@@ -80,8 +80,15 @@ namespace PellaNia.Host
                 page.SendAppearing();
             }
 
-            if (gps.HasValue && Application.Current != null && ConfigurationManager.Instance.LoggedUser.Position != gps.Value)
-                ConfigurationManager.Instance.LoggedUser.Position = gps.Value;
+            // Compared as the text the app keeps: reading the user's Position would change it.
+            var user = Application.Current == null ? null : ConfigurationManager.Instance.LoggedUser;
+            if (gps.HasValue && (user.Latitude != Degrees(gps.Value.Latitude) || user.Longitude != Degrees(gps.Value.Longitude)))
+                user.Position = gps.Value;
+        }
+
+        static string Degrees(double value)
+        {
+            return value.ToString("0.000000", CultureInfo.InvariantCulture);
         }
 
         public void SetPosition(double latitude, double longitude)
@@ -368,7 +375,10 @@ namespace PellaNia.Host
                     alert.SetResult(alert.Accept != null && (rest.Length == 0 || rest == alert.Accept));
                     break;
                 case "gps":
-                    SetPosition(double.Parse(args[0], CultureInfo.InvariantCulture), double.Parse(args[1], CultureInfo.InvariantCulture));
+                    if (rest == "off")
+                        gps = null;
+                    else
+                        SetPosition(double.Parse(args[0], CultureInfo.InvariantCulture), double.Parse(args[1], CultureInfo.InvariantCulture));
                     break;
                 case "token":
                     SetPushToken(rest);
@@ -377,7 +387,7 @@ namespace PellaNia.Host
                     OpenPush(rest);
                     break;
                 default:
-                    Console.WriteLine("commands: screen, tap N|TEXT, type N TEXT, action N NAME, drawer, back, answer [BUTTON], wait SECONDS, gps LAT LNG, token TOKEN, push TEXT, quit");
+                    Console.WriteLine("commands: screen, tap N|TEXT, type N TEXT, action N NAME, drawer, back, answer [BUTTON], wait SECONDS, gps LAT LNG|off, token TOKEN, push TEXT, quit");
                     break;
             }
             Track();

@@ -3,12 +3,11 @@ using Xunit;
 
 namespace PellaNia.Tests
 {
-    public class LocalStoreTests
+    public class LocalStoreTests : PhoneTests
     {
         [Fact]
         public void ModelIsSavedReadBackFilteredReplacedByIdAndDeleted()
         {
-            TestPhone.Do("screen");
             var data = new BaseData<FeedbackModel>();
             data.SetConnection(App.AppID);
 

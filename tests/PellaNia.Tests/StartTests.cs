@@ -3,12 +3,11 @@ using Xunit;
 
 namespace PellaNia.Tests
 {
-    public class StartTests
+    public class StartTests : PhoneTests
     {
         [Fact]
         public void FirstStartRegistersAnAnonymousUserAndItsDeviceIdALaterStartReusesIt()
         {
-            TestPhone.Do("screen");
             var stored = UserManager.Instance.GetLocal().Result.Single();
             Assert.Contains("updateDevId(" + stored.OnlineId + ", test-token)", TestPhone.Service.Calls);
 
@@ -23,6 +22,7 @@ namespace PellaNia.Tests
         [Fact]
         public void StartUpSyncFillsBrandingMoreAndSocialFeed()
         {
+            TestPhone.Open("Home");
             var screen = TestPhone.Await("Save 5 cents a gallon");
 
             Assert.Contains("Save 5 cents a gallon every Tuesday with your card", screen);
@@ -35,10 +35,11 @@ namespace PellaNia.Tests
         [Fact]
         public void DrawerItemBecomesTheDetailHomeTilePushesItsPageBackOnHomeAsksToExit()
         {
-            var screen = TestPhone.Do("drawer", "tap Alerts");
+            var screen = TestPhone.Open("Alerts");
             Assert.StartsWith("== StartUpMasterDetailPage > Alerts > AlertsPage (AlertsPage)", screen);
 
-            screen = TestPhone.Do("drawer", "tap Home", "tap Social Feed");
+            TestPhone.Open("Home");
+            screen = TestPhone.Do("tap Social Feed");
             Assert.StartsWith("== StartUpMasterDetailPage > Home > Social Feed (SocialFeedPage)", screen);
 
             screen = TestPhone.Do("back", "back");

@@ -14,6 +14,17 @@ using Xunit;
 namespace PellaNia.Tests
 {
     /// <summary>
+    /// Every test runs against the one phone; the first test starts it.
+    /// </summary>
+    public abstract class PhoneTests
+    {
+        protected PhoneTests()
+        {
+            TestPhone.Do("screen");
+        }
+    }
+
+    /// <summary>
     /// The app as a user runs it: the service stand-in on a free port reached through the proxy setting,
     /// a temporary folder as the phone's app data, and the text phone on its own main thread.
     /// The first use starts the app for the first time and waits for its anonymous user.
@@ -22,7 +33,23 @@ namespace PellaNia.Tests
     {
         static readonly Lazy<Phone> phone = new Lazy<Phone>(Create);
 
+        static readonly StringWriter printed = new StringWriter();
+        static readonly TextWriter console = TextWriter.Synchronized(printed);
+
         public static LoyaltyService Service { get; private set; }
+
+        /// <summary>
+        /// What the phone printed (links it opened, what it shared) since the last call.
+        /// </summary>
+        public static string Printed()
+        {
+            lock (console)
+            {
+                var text = printed.ToString();
+                printed.GetStringBuilder().Clear();
+                return text;
+            }
+        }
 
         public static Phone Current
         {
@@ -36,6 +63,7 @@ namespace PellaNia.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
             App.Language = "en";
             App.DeviceId = "test-token";
+            Console.SetOut(console);
 
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -57,6 +85,7 @@ namespace PellaNia.Tests
                 }) { IsBackground = true }.Start();
                 ready.Wait();
             }
+            created.SetPosition(35.101, -89.901);
             Start(created);
             Until(() => UserManager.Instance.GetLocal().Result.Count == 1);
             return created;
@@ -95,6 +124,28 @@ namespace PellaNia.Tests
             foreach (var command in commands)
                 screen = Current.Execute(command);
             return screen;
+        }
+
+        /// <summary>
+        /// Opens a drawer item; one that is already selected is opened again through another.
+        /// </summary>
+        public static string Open(string item)
+        {
+            var screen = Do("drawer", "tap " + item);
+            if (screen.Contains("(DrawerMenu)"))
+                screen = Do("tap " + (item == "Home" ? "My Account" : "Home"), "drawer", "tap " + item);
+            return screen;
+        }
+
+        /// <summary>
+        /// Opens a store's page from the stores near the phone.
+        /// </summary>
+        public static string OpenStore(string name)
+        {
+            Open("Locations");
+            Do("tap list");
+            Await(name);
+            return Do("tap " + name);
         }
 
         /// <summary>
