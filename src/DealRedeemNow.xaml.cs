@@ -15,12 +15,13 @@ namespace PellaNia
 
 		public DealRedeemNowPage(DealModel model)
 		{
-			InitializeComponent();
 			Title = "Show Cashier".ToGlobalString();
 			Model = new DealRedeemNowPageModel()
 			{
 				Deal = model,
 			};
+			BindingContext = Model;
+			InitializeComponent();
 
 			if (Model.Deal.IsFlyerOffer == "True")
             {

@@ -38,16 +38,17 @@ namespace PellaNia
 		{
 			Device.BeginInvokeOnMainThread (async () => 
 			{
-				Model.Deals = new ObservableCollection<DealModel>();
+				var deals = new ObservableCollection<DealModel>();
 				var Redeemed = await RedeemedDealManager.Instance.GetLocal();
 	
 				for (int i = 0; i < item.Count; i++) {
 					var single = item [i];
 					if (Redeemed.Count (x => x.id == single.id && x.UsesAvailable == "0") == 0) 
 					{ 
-						Model.Deals.Add (single);
+						deals.Add (single);
 					}
 				}
+				Model.Deals = deals;
 				LocalListView.ItemsSource = Model.Deals;
 				IsBusy = false;
 			}

@@ -11,10 +11,10 @@ namespace PellaNia
     {
         public DealDetails(DealModel model)
         {
-            InitializeComponent();
-
             Model = new DealDetailsPageModel();
             Model.Deal = model;
+            BindingContext = Model;
+            InitializeComponent();
 
             Title = "Deal".ToGlobalString();
             ShareImage.GestureRecognizers.Add(new TapGestureRecognizer()

@@ -9,10 +9,22 @@ namespace PellaNia
         public SpecialOffersEarnedPage()
         {
             InitializeComponent();
-            DealManager.Instance.Completed += Instance_Completed;
-			DealManager.Instance.CompletedSingle += Instance_CompletedSingle;
 			LocalListView.ItemSelected += LocalListView_ItemSelected;
+		}
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+			DealManager.Instance.Completed += Instance_Completed;
+			DealManager.Instance.CompletedSingle += Instance_CompletedSingle;
 			DealManager.Instance.GetPartnerOffersAsync("-1");
+		}
+
+		protected override void OnDisappearing()
+		{
+			base.OnDisappearing();
+			DealManager.Instance.Completed -= Instance_Completed;
+			DealManager.Instance.CompletedSingle -= Instance_CompletedSingle;
 		}
 
 		private void Instance_Completed(string id, ObservableCollection<DealModel> item)
