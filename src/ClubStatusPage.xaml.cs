@@ -11,7 +11,6 @@ namespace PellaNia
 		public ClubStatusPage()
 		{
 			InitializeComponent();
-			SubscribeEvents();
 
 			LocalListView.ItemsSource = ClubStatusManager.Instance.GetLocal().Result;
 
@@ -30,6 +29,12 @@ namespace PellaNia
 			})
 			);
 		}        
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+			SubscribeEvents();
+		}
 
 		void SubscribeEvents()
 		{

@@ -10,6 +10,11 @@ namespace PellaNia
         public ScanAndGoPage()
         {
             InitializeComponent();
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             SubscribeEvents();
             this.MainTask.Add(Task.Factory.StartNew(() =>
             {

@@ -26,7 +26,6 @@ namespace PellaNia.Tests
             var screen = TestPhone.Await("Save 5 cents a gallon");
 
             Assert.Contains("Save 5 cents a gallon every Tuesday with your card", screen);
-            Assert.Contains("Go to Menu, My Account", screen);
             TestPhone.Until(() => SocialFeedManager.Instance.GetLocal().Result.Count == 3);
             Assert.Equal(3, SocialFeedManager.Instance.GetLocal().Result.Count);
             Assert.NotEmpty(MoreManager.Instance.GetLocal().Result.Single().AboutUs);

@@ -138,6 +138,15 @@ namespace PellaNia.Tests
         }
 
         /// <summary>
+        /// The card the app's user has linked ("" for none), as the app keeps it.
+        /// </summary>
+        public static void Card(string number, string pin)
+        {
+            ConfigurationManager.Instance.LoggedUser.CardNumber = number;
+            ConfigurationManager.Instance.LoggedUser.Username = pin;
+        }
+
+        /// <summary>
         /// Opens a store's page from the stores near the phone.
         /// </summary>
         public static string OpenStore(string name)
