@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms.Maps.Map (the Maps package is not served here): a plain view that holds
-// its pins and the region it was moved to, and renders nothing.
+// its pins and renders nothing.
 using System.Collections.ObjectModel;
 
 namespace Xamarin.Forms.Maps
@@ -8,11 +8,9 @@ namespace Xamarin.Forms.Maps
     {
         public ObservableCollection<Pin> Pins { get; } = new ObservableCollection<Pin>();
 
-        public MapSpan VisibleRegion { get; private set; }
-
+        // Nothing is drawn, so there is no region to move to.
         public void MoveToRegion(MapSpan mapSpan)
         {
-            VisibleRegion = mapSpan;
         }
     }
 }
