@@ -41,6 +41,7 @@ namespace PellaNia
                 return;
             AlertManager.Instance.MarkAsRead(result.id);
             await Navigation.PushAsync(new BaseWebPage(result.MessageText, result.MessageDateLogged, string.Empty), true);
+            this.PageLocalListView.SelectedItem = null;
         }
 
         public async void OnDelete(object sender, EventArgs e) 

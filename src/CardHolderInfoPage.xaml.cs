@@ -52,8 +52,8 @@ namespace PellaNia
 			Device.BeginInvokeOnMainThread(() =>
 			{
 				IsBusy = false;
+				CardHolderInfoListView.ItemsSource = item;
 			});
-			CardHolderInfoListView.ItemsSource = item;
 		}
 
 		void UserManager_Instance_Service_CompletedPoints(string item)

@@ -54,9 +54,9 @@ namespace PellaNia
 			Device.BeginInvokeOnMainThread(() => 
             {
 				IsBusy = false;
+				Model.Collection = item;
+				LocalListView.ItemsSource = Model.Collection;
 			});
-			Model.Collection = item;
-			LocalListView.ItemsSource = Model.Collection;
 		}
 
 		async void LocalListView_Refreshing(object sender, EventArgs e)

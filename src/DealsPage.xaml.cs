@@ -63,8 +63,11 @@ namespace PellaNia
 
 		void LocalListView_ItemSelected (object sender, SelectedItemChangedEventArgs e)
 		{
+			if (e.SelectedItem == null)
+				return;
 			Device.BeginInvokeOnMainThread(()=>IsBusy = true);
 			DealManager.Instance.GetSingleOfferAsync(int.Parse((e.SelectedItem as DealModel).id));
+			LocalListView.SelectedItem = null;
 		}
 	}
 }

@@ -14,6 +14,11 @@ namespace PellaNia
         {
             InitializeComponent();
             this.SubscribeEvents();
+		}
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
 			this.Model.Update();
 			this.LocalListView.ItemsSource = Model.Collection;
 		}

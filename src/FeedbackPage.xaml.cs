@@ -17,7 +17,11 @@ namespace PellaNia
             BindingContext = Model;
 
             SendFeedbackButton.Clicked += SendFeedbackButton_Clicked;
+        }
 
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             FeedbackManager.Instance.Service.FeedbackSent += FeedbackManager_Instance_Service_FeedbackSent;
         }
 

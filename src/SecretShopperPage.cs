@@ -38,6 +38,11 @@ namespace PellaNia
             Content = new ScrollView { Content = layout };
 
             ShowQuestions(QuestionManager.Instance.Data.Select(storeId).Result);
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             QuestionManager.Instance.Completed += QuestionManager_Completed;
             QuestionManager.Instance.Service.SecretShopperSent += Service_SecretShopperSent;
             QuestionManager.Instance.GetQuestions(storeId);

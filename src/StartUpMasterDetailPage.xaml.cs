@@ -76,7 +76,10 @@ namespace PellaNia
             if (users.Count == 0)
                 await UserManager.Instance.GetAndSync();
             else
+            {
                 ConfigurationManager.Instance.LoggedUser = users[0];
+                UserManager.Instance.GetPointsBalance();
+            }
             await TransactionManager.Instance.GetAndSync();
             Device.BeginInvokeOnMainThread(() => IsBusy = false);
         }

@@ -97,7 +97,7 @@ namespace PellaNia.Service
             catch (Exception ex)
             {
                 var error = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex;
-                Console.Error.WriteLine("[service] {0}", error);
+                Console.Error.WriteLine("[service] fault: {0}", error.Message);
                 status = 500;
                 body = Envelope("<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(error.Message) + "</faultstring></soap:Fault>");
             }
@@ -128,9 +128,9 @@ namespace PellaNia.Service
                 var element = call.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == p.Name);
                 return element == null ? null : Convert.ChangeType(element.InnerText, p.ParameterType, System.Globalization.CultureInfo.InvariantCulture);
             }).ToArray();
-            var result = handler.Invoke(operations, arguments);
             calls.Add(string.Format("{0}({1})", op, string.Join(", ", arguments)));
             Console.WriteLine("[service] " + calls.Last());
+            var result = handler.Invoke(operations, arguments);
 
             var xml = new StringBuilder();
             xml.AppendFormat("<{0}Response xmlns=\"{1}\">", op, ns);

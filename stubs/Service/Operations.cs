@@ -97,10 +97,8 @@ namespace PellaNia.Service
 
         public string UpdateUserBasicInfo(string userID, string cardNumb, string userName)
         {
-            if (CardOf(cardNumb) == null)
-                return "Card Number is not valid";
             if (CardOf(cardNumb, userName) == null)
-                return "The PIN does not match card " + cardNumb;
+                throw new ArgumentException("The PIN does not match card " + cardNumb);
             UserOf(userID).CardNo = cardNumb;
             return "Card " + cardNumb + " is now registered to your account";
         }

@@ -39,6 +39,11 @@ namespace PellaNia.Tests
             Assert.Equal(string.Empty, ConfigurationManager.Instance.LoggedUser.CardNumber);
             Assert.DoesNotContain(TestPhone.Service.Calls, x => x.StartsWith("UpdateUserBasicInfo(") && x.Contains(", 999,"));
 
+            TestPhone.Do("answer", "type 1 6001001", "type 2 9999", "tap Done");
+            screen = TestPhone.Await("alert: Registration: The PIN does not match card 6001001");
+            Assert.Equal(string.Empty, ConfigurationManager.Instance.LoggedUser.CardNumber);
+            Assert.NotEqual("6001001", UserManager.Instance.GetLocal().Result.Single().CardNumber);
+
             TestPhone.Do("answer", "type 1 6001001", "type 2 1234", "type 3 5550100", "tap Done");
             screen = TestPhone.Await("alert: Registration: Card 6001001 is now registered to your account");
             Assert.Contains("alert: Registration: Card 6001001 is now registered to your account", screen);
@@ -47,7 +52,7 @@ namespace PellaNia.Tests
             TestPhone.Until(() => UserManager.Instance.GetLocal().Result.Single().CardNumber == "6001001");
 
             TestPhone.Restart();
-            TestPhone.Until(() => ConfigurationManager.Instance.LoggedUser.CardNumber == "6001001");
+            Assert.Contains("Balance: $25.40", TestPhone.Await("Balance: $25.40"));
             Assert.Equal("6001001", ConfigurationManager.Instance.LoggedUser.CardNumber);
             Assert.Equal("5550100", ConfigurationManager.Instance.LoggedUser.Phone);
         }

@@ -18,6 +18,10 @@ namespace PellaNia.Tests
             Assert.Contains("Deal (DealDetails)", screen);
             Assert.Contains("2 for $3 on all 20 oz sodas this week", screen);
             Assert.Contains("GetOneOffer(103)", TestPhone.Service.Calls);
+
+            TestPhone.Do("back", "tap Weekly flyer");
+            TestPhone.Await("(DealDetails)");
+            Assert.Equal(2, TestPhone.Service.Calls.Count(x => x == "GetOneOffer(103)"));
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace PellaNia.Tests
             var screen = TestPhone.Do("tap Leave Feedback", "tap Send Feedback");
             Assert.Contains("alert: Alert: Please Leave a Comment.", screen);
 
-            TestPhone.Do("answer", "type 1 Coffee was cold", "tap 2", "tap Send Feedback");
+            TestPhone.Do("answer", "drawer", "drawer", "type 1 Coffee was cold", "tap 2", "tap Send Feedback");
             screen = TestPhone.Await("Thank You.");
             Assert.Contains("alert: Feedbacks: Thank You.  Your Feedback has been sent.", screen);
             var user = ConfigurationManager.Instance.LoggedUser.OnlineId;
@@ -51,7 +51,7 @@ namespace PellaNia.Tests
             screen = TestPhone.Await("Was the forecourt clean?");
             Assert.Contains("Would you come back?", screen);
 
-            TestPhone.Do("type 1 5", "type 2 4", "type 3 3", "type 4 2", "type 5 1", "type 6 Friendly", "tap Send");
+            TestPhone.Do("drawer", "drawer", "type 1 5", "type 2 4", "type 3 3", "type 4 2", "type 5 1", "type 6 Friendly", "tap Send");
             screen = TestPhone.Await("Thank You.");
             Assert.Contains("alert: Secret Shopper: Thank You.  Your Feedback has been sent.", screen);
             var user = ConfigurationManager.Instance.LoggedUser.OnlineId;

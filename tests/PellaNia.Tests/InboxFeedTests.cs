@@ -21,6 +21,8 @@ namespace PellaNia.Tests
             Assert.Contains("web: <html><body><p>Earn double points on all fuel this weekend.</p></body></html>", screen);
             TestPhone.Until(() => TestPhone.Service.Calls.Contains("markInboxRead(" + read + ")"));
             Assert.Contains("markInboxRead(" + read + ")", TestPhone.Service.Calls);
+            screen = TestPhone.Do("back", "tap Double points weekend");
+            Assert.Contains("(BaseWebPage)", screen);
 
             screen = TestPhone.Do("back", "action Your card Delete");
             Assert.DoesNotContain("Your card", screen);

@@ -74,6 +74,7 @@ namespace PellaNia.Tests
         [Fact]
         public void AddedFavoriteIsListedAndOpensItsStorePage()
         {
+            TestPhone.Open("Favorites");
             TestPhone.OpenStore("PellaNia Cedar Falls West");
             var screen = TestPhone.Do("tap Add to Favorites");
             Assert.Contains("alert: Info: Store added to Favorites", screen);
