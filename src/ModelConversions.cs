@@ -47,27 +47,27 @@ namespace PellaNia
 
         public static List<LocationModel> ToModel(this localstores[] stores)
         {
-            return (stores ?? new localstores[0]).Select(x => x.ToModel()).ToList();
+            return stores.Select(x => x.ToModel()).ToList();
         }
 
         public static List<ClubStatusModel> ToModel(this KBPunchStatusData[] rows)
         {
-            return (rows ?? new KBPunchStatusData[0]).Select(x => new ClubStatusModel { id = x.id, Title = x.title, Description = x.description }).ToList();
+            return rows.Select(x => new ClubStatusModel { id = x.id, Title = x.title, Description = x.description }).ToList();
         }
 
         public static List<TransactionsModel> ToModel(this KickBackIssuesData[] rows)
         {
-            return (rows ?? new KickBackIssuesData[0]).Select(x => new TransactionsModel { id = x.id, Name = x.name, Info = x.info }).ToList();
+            return rows.Select(x => new TransactionsModel { id = x.id, Name = x.name, Info = x.info }).ToList();
         }
 
         public static List<KickBackInfoModel> ToModel(this KBInfo[] rows)
         {
-            return (rows ?? new KBInfo[0]).Select(x => new KickBackInfoModel { Name = x.name, Info = x.info, Info2 = x.info2 }).ToList();
+            return rows.Select(x => new KickBackInfoModel { Name = x.name, Info = x.info, Info2 = x.info2 }).ToList();
         }
 
         public static List<AlertModel> ToAlertModel(this inbox[] messages)
         {
-            return (messages ?? new inbox[0]).Select(x => new AlertModel
+            return messages.Select(x => new AlertModel
             {
                 id = x.id,
                 Subject = x.subject,
@@ -93,7 +93,7 @@ namespace PellaNia
 
         public static List<DealModel> ToModel(this offers[] offers)
         {
-            return (offers ?? new offers[0]).Select(x => x.ToModel()).ToList();
+            return offers.Select(x => x.ToModel()).ToList();
         }
 
         public static BrandingModel ToModel(this brandedsubprogram brand)

@@ -372,7 +372,7 @@ namespace PellaNia.Host
                 case "answer":
                     var alert = alerts.First();
                     alerts.RemoveAt(0);
-                    alert.SetResult(alert.Accept != null && (rest.Length == 0 || rest == alert.Accept));
+                    alert.SetResult(alert.Accept != null && rest == alert.Accept);
                     break;
                 case "gps":
                     if (rest == "off")

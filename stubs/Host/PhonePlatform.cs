@@ -194,45 +194,38 @@ namespace PellaNia.Host
             }
         }
 
-        // The app's own storage on the phone: a folder under the temporary directory.
+        // The store Xamarin.Forms keeps its image cache in: UriImageSource's type initializer asks whether
+        // its cache folder is there; the text phone loads no images, so it says yes and keeps no files.
         class PhoneStorage : IIsolatedStorageFile
         {
-            readonly string root = Path.Combine(Path.GetTempPath(), "PellaNia.Host");
-
-            string Full(string path)
+            public Task<bool> GetDirectoryExistsAsync(string path)
             {
-                return Path.Combine(root, path);
+                return Task.FromResult(true);
             }
 
             public Task CreateDirectoryAsync(string path)
             {
-                Directory.CreateDirectory(Full(path));
-                return Task.CompletedTask;
-            }
-
-            public Task<bool> GetDirectoryExistsAsync(string path)
-            {
-                return Task.FromResult(Directory.Exists(Full(path)));
+                throw new NotSupportedException("The text phone keeps no files.");
             }
 
             public Task<bool> GetFileExistsAsync(string path)
             {
-                return Task.FromResult(File.Exists(Full(path)));
+                throw new NotSupportedException("The text phone keeps no files.");
             }
 
             public Task<DateTimeOffset> GetLastWriteTimeAsync(string path)
             {
-                return Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+                throw new NotSupportedException("The text phone keeps no files.");
             }
 
             public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access)
             {
-                return OpenFileAsync(path, mode, access, FileShare.Read);
+                throw new NotSupportedException("The text phone keeps no files.");
             }
 
             public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
             {
-                return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+                throw new NotSupportedException("The text phone keeps no files.");
             }
         }
 

@@ -28,7 +28,7 @@ namespace PellaNia.Service
         readonly object sync = new object();
 
         /// <summary>
-        /// Every operation answered, as printed: op(arguments).
+        /// Every operation answered, as printed: op(arguments), and every GET as GET(path?query).
         /// </summary>
         public string[] Calls
         {
@@ -81,6 +81,7 @@ namespace PellaNia.Service
                 {
                     if (context.Request.HttpMethod == "GET")
                     {
+                        Log("GET", context.Request.Url.PathAndQuery);
                         body = context.Request.Url.AbsolutePath == operations.FeedPath ? operations.Feed() : null;
                         status = body == null ? 404 : 200;
                         contentType = "application/json; charset=utf-8";
@@ -128,8 +129,7 @@ namespace PellaNia.Service
                 var element = call.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == p.Name);
                 return element == null ? null : Convert.ChangeType(element.InnerText, p.ParameterType, System.Globalization.CultureInfo.InvariantCulture);
             }).ToArray();
-            calls.Add(string.Format("{0}({1})", op, string.Join(", ", arguments)));
-            Console.WriteLine("[service] " + calls.Last());
+            Log(op, string.Join(", ", arguments));
             var result = handler.Invoke(operations, arguments);
 
             var xml = new StringBuilder();
@@ -142,6 +142,12 @@ namespace PellaNia.Service
             }
             xml.AppendFormat("</{0}Response>", op);
             return Envelope(xml.ToString());
+        }
+
+        void Log(string op, string arguments)
+        {
+            calls.Add(string.Format("{0}({1})", op, arguments));
+            Console.WriteLine("[service] " + calls.Last());
         }
 
         static string Envelope(string content)

@@ -246,13 +246,13 @@ namespace PellaNia.Service
         public KBPunchStatus KBgetPunchStatusWL(string cardNo, string pin, string subProgramID, string lat, string lng)
         {
             var card = CardOf(cardNo, pin);
-            return new KBPunchStatus { data = card == null ? null : card.PunchStatus };
+            return new KBPunchStatus { data = card == null ? new KBPunchStatusData[0] : card.PunchStatus };
         }
 
         public KickBackIssues KBgetTransactions(string cardNo, string pin, string subProgramID)
         {
             var card = CardOf(cardNo, pin);
-            return new KickBackIssues { data = card == null ? null : card.Transactions };
+            return new KickBackIssues { data = card == null ? new KickBackIssuesData[0] : card.Transactions };
         }
 
         public KBInfo[] getKBInfo(string cardNo, string pin, string subProgramID)

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms.Maps.MapSpan (the Maps package is not served here): the region a map shows,
-// as a centre and the degrees of latitude and longitude it spans.
+// as the degrees of latitude and longitude it spans.
 using System;
 
 namespace Xamarin.Forms.Maps
@@ -8,14 +8,11 @@ namespace Xamarin.Forms.Maps
     {
         const double EarthRadiusMeters = 6371000;
 
-        public MapSpan(Position center, double latitudeDegrees, double longitudeDegrees)
+        public MapSpan(double latitudeDegrees, double longitudeDegrees)
         {
-            Center = center;
             LatitudeDegrees = latitudeDegrees;
             LongitudeDegrees = longitudeDegrees;
         }
-
-        public Position Center { get; }
 
         public double LatitudeDegrees { get; }
 
@@ -27,7 +24,7 @@ namespace Xamarin.Forms.Maps
         {
             var latitudeDegrees = 2 * radius.Meters / EarthRadiusMeters * 180 / Math.PI;
             var longitudeDegrees = latitudeDegrees / Math.Cos(center.Latitude * Math.PI / 180);
-            return new MapSpan(center, latitudeDegrees, longitudeDegrees);
+            return new MapSpan(latitudeDegrees, longitudeDegrees);
         }
     }
 }

@@ -23,16 +23,6 @@ namespace Xamarin.Forms.Maps
             return !(left == right);
         }
 
-        public override bool Equals(object obj)
-        {
-            return obj is Position other && this == other;
-        }
-
-        public override int GetHashCode()
-        {
-            return Latitude.GetHashCode() ^ Longitude.GetHashCode();
-        }
-
         public override string ToString()
         {
             return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.000000}, {1:0.000000}", Latitude, Longitude);

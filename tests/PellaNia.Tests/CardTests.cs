@@ -185,7 +185,8 @@ namespace PellaNia.Tests
         public void CardHolderTabsShowTransactionsAndCardInfoWithTheBalance()
         {
             TestPhone.Card("6001001", "1234");
-            TransactionManager.Instance.GetAndSync().Wait();
+            UserManager.Instance.AddLocal(ConfigurationManager.Instance.LoggedUser).Wait();
+            TestPhone.Restart();
             TestPhone.Until(() => TransactionManager.Instance.GetLocal().Result.Count(x => x.id == "t2") == 1);
             TestPhone.Open("Card Holder Info");
             var screen = TestPhone.Await("Balance: $25.40");

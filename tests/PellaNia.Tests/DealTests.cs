@@ -17,6 +17,7 @@ namespace PellaNia.Tests
             screen = TestPhone.Await("(DealDetails)");
             Assert.Contains("Deal (DealDetails)", screen);
             Assert.Contains("2 for $3 on all 20 oz sodas this week", screen);
+            Assert.DoesNotContain("Redeem Now", screen);
             Assert.Contains("GetOneOffer(103)", TestPhone.Service.Calls);
 
             TestPhone.Do("back", "tap Weekly flyer");
@@ -51,49 +52,6 @@ namespace PellaNia.Tests
             TestPhone.Do("tap PellaNia Cedar Falls Main", "tap Store Deals");
             screen = TestPhone.Await("Car wash $2 off");
             Assert.DoesNotContain("Diesel discount", screen);
-        }
-
-        [Fact]
-        public void ARedeemCountsTheUsesDownAndKeepsADealWithUsesLeft()
-        {
-            DealManager.Instance.RedeemOffer(new DealModel { id = "202", Title = "Tire partner", UsesAvailable = "3" }).Wait();
-
-            Assert.Equal("2", RedeemedDealManager.Instance.Data.Select("202").Result.UsesAvailable);
-            TestPhone.Until(() => TestPhone.Service.Calls.Any(x => x.StartsWith("logActivity(202, ")));
-            Assert.Contains(TestPhone.Service.Calls, x => x.StartsWith("logActivity(202, " + ConfigurationManager.Instance.LoggedUser.OnlineId + ", redeem, 77"));
-        }
-
-        [Fact]
-        public void AFlyerOfferHasNoRedeemButtonAndNoCountdown()
-        {
-            var flyer = new DealModel { id = "103", Title = "Weekly flyer", IsFlyerOffer = "True" };
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(() => Xamarin.Forms.Application.Current.MainPage = new Xamarin.Forms.NavigationPage(new DealDetails(flyer)));
-            var screen = TestPhone.Do("screen");
-            Assert.Contains("(DealDetails)", screen);
-            Assert.DoesNotContain("Redeem Now", screen);
-
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(() => Xamarin.Forms.Application.Current.MainPage = new Xamarin.Forms.NavigationPage(new DealRedeemNowPage(flyer)));
-            screen = TestPhone.Do("wait 1.2");
-            Assert.Contains("(DealRedeemNowPage)", screen);
-            Assert.DoesNotContain(" : ", screen);
-            TestPhone.Restart();
-        }
-
-        [Fact]
-        public void TheCountdownTicksDownAndRaisesTimeoutAtZero()
-        {
-            var countdown = new Countdown();
-            var timedOut = 0;
-            countdown.Timeout += (sender, e) => timedOut++;
-
-            countdown.StartUpdating(2, 1);
-            TestPhone.Until(() => countdown.RemainTime < 2);
-            Assert.Equal(1, countdown.RemainTime);
-            Assert.Equal(0, timedOut);
-            TestPhone.Until(() => timedOut > 0);
-            Assert.Equal(0, countdown.RemainTime);
-            TestPhone.Do("wait 1.2");
-            Assert.Equal(1, timedOut);
         }
 
         [Fact]

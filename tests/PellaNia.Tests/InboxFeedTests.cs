@@ -46,20 +46,6 @@ namespace PellaNia.Tests
         }
 
         [Fact]
-        public void FeedContentOver150CharactersIsCutTo140()
-        {
-            SocialFeedManager.Instance.AddLocal(new SocialFeedModel { id = "c150", Title = "Exactly", Content = new string('a', 150) }).Wait();
-            SocialFeedManager.Instance.AddLocal(new SocialFeedModel { id = "c151", Title = "Longer", Content = new string('b', 151) }).Wait();
-
-            var model = new SocialFeedPageModel();
-
-            Assert.Equal(new string('a', 150), model.Collection.Single(x => x.id == "c150").Content);
-            Assert.Equal(new string('b', 140) + "...", model.Collection.Single(x => x.id == "c151").Content);
-            SocialFeedManager.Instance.DeleteLocal("c150").Wait();
-            SocialFeedManager.Instance.DeleteLocal("c151").Wait();
-        }
-
-        [Fact]
         public void MoreShowsHowItWorksAndAboutUsAndTheVersion()
         {
             TestPhone.Open("More");

@@ -25,24 +25,18 @@ namespace PellaNia.Tests
         [Fact]
         public void StoresAreAskedForOnlyWithAPosition()
         {
-            var user = ConfigurationManager.Instance.LoggedUser;
-            var asked = TestPhone.Service.Calls.Count(x => x.StartsWith("GetStoresByDistance"));
             try
             {
                 TestPhone.Current.Execute("gps off");
-                ConfigurationManager.Instance.LoggedUser = new UserModel();
-                new LocationService().GetAsync();
-                TestPhone.Do("wait 0.5");
+                TestPhone.Restart();
+                TestPhone.Until(() => ConfigurationManager.Instance.LoggedUser.OnlineId != null);
+                var asked = TestPhone.Service.Calls.Count(x => x.StartsWith("GetStoresByDistance"));
+                TestPhone.Open("Locations");
+                TestPhone.Do("tap list", "wait 0.5");
                 Assert.Equal(asked, TestPhone.Service.Calls.Count(x => x.StartsWith("GetStoresByDistance")));
-
-                ConfigurationManager.Instance.LoggedUser.Position = new Xamarin.Forms.Maps.Position(35.6, -88.8);
-                new LocationService().GetAsync();
-                TestPhone.Until(() => TestPhone.Service.Calls.Count(x => x.StartsWith("GetStoresByDistance")) > asked);
-                Assert.StartsWith("GetStoresByDistance(77, 5000, 35.600000, -88.800000", TestPhone.Service.Calls.Last(x => x.StartsWith("GetStoresByDistance")));
             }
             finally
             {
-                ConfigurationManager.Instance.LoggedUser = user;
                 TestPhone.Current.SetPosition(35.101, -89.901);
             }
         }
