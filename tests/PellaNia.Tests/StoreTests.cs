@@ -30,6 +30,8 @@ namespace PellaNia.Tests
                 TestPhone.Current.Execute("gps off");
                 TestPhone.Restart();
                 TestPhone.Until(() => ConfigurationManager.Instance.LoggedUser.OnlineId != null);
+                // The stored user keeps its last position; a user the phone never gave one has none.
+                ConfigurationManager.Instance.LoggedUser = new UserModel();
                 var asked = TestPhone.Service.Calls.Count(x => x.StartsWith("GetStoresByDistance"));
                 TestPhone.Open("Locations");
                 TestPhone.Do("tap list", "wait 0.5");
@@ -38,6 +40,7 @@ namespace PellaNia.Tests
             finally
             {
                 TestPhone.Current.SetPosition(35.101, -89.901);
+                TestPhone.Restart();
             }
         }
 
