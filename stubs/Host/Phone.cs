@@ -82,7 +82,7 @@ namespace PellaNia.Host
 
             // Compared as the text the app keeps: reading the user's Position would change it.
             var user = Application.Current == null ? null : ConfigurationManager.Instance.LoggedUser;
-            if (gps.HasValue && (user.Latitude != Degrees(gps.Value.Latitude) || user.Longitude != Degrees(gps.Value.Longitude)))
+            if (gps.HasValue && user != null && (user.Latitude != Degrees(gps.Value.Latitude) || user.Longitude != Degrees(gps.Value.Longitude)))
                 user.Position = gps.Value;
         }
 
