@@ -98,7 +98,7 @@ namespace PellaNia
             });
 
             var items = await GetLocal();
-            OnCompleted(BaseData<TModel>.OwnerId, items);
+            OnCompleted(Data.OwnerId, items);
             return items;
         }
 
@@ -111,7 +111,7 @@ namespace PellaNia
             }
 
             var local = await GetLocal(new TModel { id = remoteItem.id });
-            OnCompletedSingle(BaseData<TModel>.OwnerId, local.FirstOrDefault(x => x.id == remoteItem.id));
+            OnCompletedSingle(Data.OwnerId, local.FirstOrDefault(x => x.id == remoteItem.id));
             var item = local.FirstOrDefault();
             return item;
         }

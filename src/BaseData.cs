@@ -16,19 +16,20 @@ namespace PellaNia
         public virtual async Task Insert(IList<T> item)
         {
             var cmd = new StringBuilder();
-            foreach (var i in item)
-            {
-                cmd.Append(UpsertCommand(i));
-            }
             using (var connection = await GetConnection(OwnerId))
             {
-                SqliteCommand command = new SqliteCommand(cmd.ToString(), connection);
+                SqliteCommand command = new SqliteCommand(connection);
+                foreach (var i in item)
+                {
+                    cmd.Append(UpsertCommand(i, command));
+                }
+                command.CommandText = cmd.ToString();
                 await command.ExecuteNonQueryAsync();
 
             }
         }
 
-        public static string OwnerId { get; set; }
+        public string OwnerId { get; set; }
 
         public void SetConnection(string database)
         {
@@ -49,16 +50,16 @@ namespace PellaNia
 
         private async Task InsertSingle(T item)
         {
-            var cmd = UpsertCommand(item);
             using (var connection = await GetConnection(OwnerId))
             {
-                var command = new SqliteCommand(cmd.ToString(), connection);
+                var command = new SqliteCommand(connection);
+                command.CommandText = UpsertCommand(item, command).ToString();
                 await command.ExecuteNonQueryAsync();
 
             }
 
         }
-        static StringBuilder UpsertCommand(T item)
+        static StringBuilder UpsertCommand(T item, SqliteCommand command)
         {
 
             var tableName = item.GetType().Name;
@@ -68,9 +69,16 @@ namespace PellaNia
             cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => x.Key)));
 
             cmd.Append(", id ) VALUES (");
-            cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => x.Value)));
-            cmd.Append(",(SELECT id FROM " + tableName + " WHERE id = '" + (item.id ?? string.Empty).Replace("'", "''") + "')); ");
+            cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => AddParameter(command, x.Value))));
+            cmd.Append(",(SELECT id FROM " + tableName + " WHERE id = " + AddParameter(command, item.id ?? string.Empty) + ")); ");
             return cmd;
+        }
+
+        static string AddParameter(SqliteCommand command, string value)
+        {
+            var name = "@p" + command.Parameters.Count;
+            command.Parameters.Add(new SqliteParameter(name, value));
+            return name;
         }
 
 
@@ -92,12 +100,12 @@ namespace PellaNia
             {
 
                 var cmd = new StringBuilder();
-                cmd.Append("DELETE FROM " + typeof(T).Name + " WHERE id=@id");
+                cmd.Append("DELETE FROM " + typeof(T).Name + (id == null ? string.Empty : " WHERE id=@id"));
                 using (var connection = await GetConnection(OwnerId))
                 {
                     var command = new SqliteCommand(cmd.ToString(), connection);
 
-                    command.Parameters.Add(new SqliteParameter("@id", DbType.String, id.Length) { Value = id });
+                    command.Parameters.Add(new SqliteParameter("@id", DbType.String) { Value = id });
 
                     await command.ExecuteNonQueryAsync();
 
@@ -127,7 +135,7 @@ namespace PellaNia
         {
             var cmd = new StringBuilder();
             cmd.Append("SELECT * FROM " + typeof(T).Name);
-            if (where != null)
+            if (where != null && where.Count > 0)
             {
                 cmd.Append(" WHERE (" + string.Join(" AND ", where.Select(x => x.Key + "='" + (x.Value ?? string.Empty).Replace("'", "''") + "'")) + ")");
             }
@@ -150,14 +158,16 @@ namespace PellaNia
 
             using (var connection = await GetConnection(OwnerId))
             {
-                var command = new SqliteCommand(cmd.ToString(), connection);
-                var reader = await command.ExecuteReaderAsync();
-                reader.Read();
-                if (reader.HasRows)
+                using (var command = new SqliteCommand(cmd.ToString(), connection))
+                using (var reader = await command.ExecuteReaderAsync())
                 {
-                    return reader.GetInt32(0);
+                    reader.Read();
+                    if (reader.HasRows)
+                    {
+                        return reader.GetInt32(0);
+                    }
+                    return 0;
                 }
-                return 0;
             }
         }
         protected async Task<List<T>> LocalSelect(StringBuilder cmd)
@@ -165,24 +175,26 @@ namespace PellaNia
             List<T> results = new List<T>();
             using (var connection = await GetConnection(OwnerId))
             {
-                var command = new SqliteCommand(cmd.ToString(), connection);
-                var reader = await command.ExecuteReaderAsync();
-                if (reader.HasRows)
+                using (var command = new SqliteCommand(cmd.ToString(), connection))
+                using (var reader = await command.ExecuteReaderAsync())
                 {
-                    var singleItem = (T)Activator.CreateInstance(typeof(T));
-                    var type = singleItem.GetType();
-                    var properties = singleItem.GetType().GetProperties()
-                        .Where(x => singleItem.NotLocallySaved.Contains(x.Name) == false).ToList();
-
-                    while (reader.Read())
+                    if (reader.HasRows)
                     {
-                        singleItem = (T)Activator.CreateInstance(typeof(T));
-                        var valueDictionary = new Dictionary<String, String>();
-                        foreach (var p in properties)
+                        var singleItem = (T)Activator.CreateInstance(typeof(T));
+                        var type = singleItem.GetType();
+                        var properties = singleItem.GetType().GetProperties()
+                            .Where(x => singleItem.NotLocallySaved.Contains(x.Name) == false).ToList();
+
+                        while (reader.Read())
                         {
-                            valueDictionary.Add(p.Name, String.IsNullOrEmpty(reader[p.Name].ToString()) ? string.Empty : WebUtility.HtmlDecode(reader[p.Name].ToString()));
+                            singleItem = (T)Activator.CreateInstance(typeof(T));
+                            var valueDictionary = new Dictionary<String, String>();
+                            foreach (var p in properties)
+                            {
+                                valueDictionary.Add(p.Name, String.IsNullOrEmpty(reader[p.Name].ToString()) ? string.Empty : WebUtility.HtmlDecode(reader[p.Name].ToString()));
+                            }
+                            results.Add(valueDictionary.ToObject<T>());
                         }
-                        results.Add(valueDictionary.ToObject<T>());
                     }
                 }
             }

@@ -4,6 +4,7 @@ using System.Net;
 using System.Reflection;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 
 namespace PellaNia
 {
@@ -83,13 +84,13 @@ namespace PellaNia
                         break;
 
                     case "string":
-                        dictionary.Add(propertyName, valueString.ToNotNull());
+                        dictionary.Add(propertyName, valueString);
                         break;
 
 
                     case "datetime":
-                        var dt = DateTime.Parse(valueString).ToUniversalTime().ToString();
-                        dictionary.Add(propertyName, dt.ToNotNull());
+                        var dt = ((DateTime)value).ToUniversalTime().ToString("o", CultureInfo.InvariantCulture);
+                        dictionary.Add(propertyName, dt);
                         break;
                     default:
                         dictionary.Add(propertyName, valueString);
@@ -148,7 +149,7 @@ namespace PellaNia
 
         public virtual string ToQueryString()
         {
-            return string.Join("&", ToDictionary().Select(x => x.Key + "=" + WebUtility.HtmlEncode(x.Value)));
+            return string.Join("&", ToDictionary().Select(x => x.Key + "=" + WebUtility.UrlEncode(WebUtility.HtmlDecode(x.Value))));
 
         }
 

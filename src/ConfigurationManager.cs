@@ -102,7 +102,7 @@ namespace PellaNia
 
         public static byte[] GetEmbeddedResourceBytes(Assembly assembly,string resourceFileName)
         {
-            var file = GetEmbeddedResourceStream(assembly, resourceFileName);
+            using (var file = GetEmbeddedResourceStream(assembly, resourceFileName))
             using (MemoryStream stream = new MemoryStream())
             {
                 file.CopyTo(stream);

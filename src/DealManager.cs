@@ -35,21 +35,21 @@ namespace PellaNia
         public async Task<List<DealModel>> GetStoreOffersAsync(string storeId)
         {
             var deals = await Service.GetStoreOffers(storeId);
-            OnCompleted(BaseData<DealModel>.OwnerId, new ObservableCollection<DealModel>(deals));
+            OnCompleted(Data.OwnerId, new ObservableCollection<DealModel>(deals));
             return deals;
         }
 
         public async Task<List<DealModel>> GetPartnerOffersAsync(string partnerId)
         {
             var deals = await Service.GetPartnerOffers(partnerId);
-            OnCompleted(BaseData<DealModel>.OwnerId, new ObservableCollection<DealModel>(deals));
+            OnCompleted(Data.OwnerId, new ObservableCollection<DealModel>(deals));
             return deals;
         }
 
         public async Task GetSingleOfferAsync(int id)
         {
             var deal = await Service.GetOneOffer(id);
-            OnCompletedSingle(BaseData<DealModel>.OwnerId, deal);
+            OnCompletedSingle(Data.OwnerId, deal);
         }
 
         /// <summary>

@@ -16,14 +16,14 @@ namespace PellaNia
         {
             MapSpan mapSpan = MapSpan.FromCenterAndRadius(position, Distance.FromMiles(miles));
 
-            return new Position(mapSpan.LatitudeDegrees + position.Latitude, mapSpan.LongitudeDegrees + position.Longitude);
+            return new Position(mapSpan.LatitudeDegrees / 2 + position.Latitude, mapSpan.LongitudeDegrees / 2 + position.Longitude);
         }
 
         public Position GetMinPosition(Position position, Int32  miles)
         {
             MapSpan mapSpan = MapSpan.FromCenterAndRadius(position, Distance.FromMiles(miles));
 
-            return new Position(position.Latitude - mapSpan.LatitudeDegrees, position.Longitude - mapSpan.LongitudeDegrees);
+            return new Position(position.Latitude - mapSpan.LatitudeDegrees / 2, position.Longitude - mapSpan.LongitudeDegrees / 2);
         }
 
         /// <summary>

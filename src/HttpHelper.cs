@@ -16,6 +16,7 @@ namespace PellaNia
     public partial class HttpHelper
     {
         private static HttpHelper instance;
+        private static object syncRoot = new Object();
         private HttpHelper()
         {
         }
@@ -29,8 +30,11 @@ namespace PellaNia
             {
                 if (instance == null)
                 {
-
-                    instance = new HttpHelper();
+                    lock (syncRoot)
+                    {
+                        if (instance == null)
+                            instance = new HttpHelper();
+                    }
                 }
                 return instance;
             }
@@ -67,30 +71,33 @@ namespace PellaNia
         {
             // A non-success status code does not throw here, so the body of an error reply is
             // still deserialized.
-            HttpResponseMessage httpResponse = await GET(url);
+            using (HttpResponseMessage httpResponse = await GET(url))
+            {
+                // Receive result
+                string result = await httpResponse.Content.ReadAsStringAsync();
 
-            // Receive result
-            string result = await httpResponse.Content.ReadAsStringAsync();
-
-            // Response to object Response 
-            Response<T> respondView = JsonConvert.DeserializeObject<Response<T>>(result);
-            return respondView;
+                // Response to object Response 
+                Response<T> respondView = JsonConvert.DeserializeObject<Response<T>>(result);
+                return respondView;
+            }
         }
 
         public async Task<HttpResponseMessage> GET(String url)
         {
-            HttpClient httpClient = new HttpClient();
-
-            try
+            using (HttpClient httpClient = new HttpClient())
             {
-                return await httpClient.GetAsync(url);
+                try
+                {
+                    // The whole body is read before the client goes, so the caller can still read it.
+                    return await httpClient.GetAsync(url);
 
-            }
-            catch (Exception ex)
-            {
-                // Any failure is rethrown as HttpRequestException, which carries only the original
-                // message.
-                throw new HttpRequestException(ex.Message);
+                }
+                catch (Exception ex)
+                {
+                    // Any failure is rethrown as HttpRequestException, which carries only the original
+                    // message.
+                    throw new HttpRequestException(ex.Message);
+                }
             }
 
         }
@@ -99,16 +106,16 @@ namespace PellaNia
         {
             // Request using FormUrlEncondedContent. Content that corresponds to application/x-www-form-urlencoded encoding.
 
-            HttpClient httpClient = new HttpClient();
+            using (HttpClient httpClient = new HttpClient())
+            using (FormUrlEncodedContent httpContent = new FormUrlEncodedContent(ConvertObjectToKeyValue(data)))
+            using (var httpResponse = await httpClient.PostAsync(url, httpContent))
+            {
+                string result = await httpResponse.Content.ReadAsStringAsync();
 
-            FormUrlEncodedContent httpContent = new FormUrlEncodedContent(ConvertObjectToKeyValue(data));
-
-            var httpResponse = await httpClient.PostAsync(url, httpContent);
-            string result = await httpResponse.Content.ReadAsStringAsync();
-
-            // As with GET, the body is parsed whatever the status code is.
-            Response responseView = JsonConvert.DeserializeObject<Response>(result);
-            return responseView;
+                // As with GET, the body is parsed whatever the status code is.
+                Response responseView = JsonConvert.DeserializeObject<Response>(result);
+                return responseView;
+            }
         }
 
     }

@@ -11,6 +11,7 @@ namespace PellaNia
 		{
             WebServices.GetAboutUsCompleted += WebServices_GetAboutUsCompleted;
             WebServices.HowItWorksCompleted += WebServices_HowItWorksCompleted;
+            WebServices.getIconsCompleted += WebServices_getIconsCompleted;
         }
 
         protected void OnCompletedHtml(string item, string category){

@@ -57,7 +57,8 @@ namespace PellaNia
 
         public void RegisterKickBack(UserModel item)
         {
-            this.Service.RegisterKickbackCard(item);
+            if (!this.Service.RegisterKickbackCard(item))
+                return;
             this.Model.Clear();
             this.Model.Add(item);
         }

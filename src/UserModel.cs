@@ -102,7 +102,7 @@ namespace PellaNia
             }
             set
             {
-                Latitude = value.Latitude.ToString("0.000000", System.Globalization.CultureInfo.InvariantCulture);
+                this.latitude = value.Latitude.ToString("0.000000", System.Globalization.CultureInfo.InvariantCulture);
                 Longitude = value.Longitude.ToString("0.000000", System.Globalization.CultureInfo.InvariantCulture);
             }
         }

@@ -154,15 +154,16 @@ namespace PellaNia
             WebServices.getR121PointsAsync(ConfigurationManager.Instance.LoggedUser.OnlineId.Trim());
         }
 
-        public void RegisterKickbackCard(UserModel item)
+        public bool RegisterKickbackCard(UserModel item)
         {
             var ext = WebServices.KBRegistered(item.CardNumber, ConfigurationManager.Instance.Model.SubProgramID);
             if (!ext)
             {
                 this.OnError("Card Number is not valid".ToGlobalString());
-                return;
+                return false;
             }
             WebServices.UpdateUserBasicInfoAsync(item.OnlineId, item.CardNumber, item.Username, item.Password, item.Password, item.City, item.State, item.Zip, item.Email, item.FirstName, item.LastName);
+            return true;
         }
 
         void WebServices_UpdateUserBasicInfoCompleted(object sender, UpdateUserBasicInfoCompletedEventArgs args)

@@ -20,6 +20,13 @@ namespace PellaNia.Tests
             Assert.Contains("map: 4 pin(s)", screen);
             Assert.Contains("pin: PellaNia Cedar Falls Main (35.610000, -88.810000) 3 Main Street", screen);
             TestPhone.Do("back");
+
+            // A new position reaches the page's listener whole, not the new latitude with the old longitude.
+            string[] changed = null;
+            var user = new UserModel();
+            user.CoordinatesChanged += (latitude, longitude) => changed = new[] { latitude, longitude };
+            user.Position = new Xamarin.Forms.Maps.Position(35.101, -89.901);
+            Assert.Equal(new[] { "35.101000", "-89.901000" }, changed);
         }
 
         [Fact]
