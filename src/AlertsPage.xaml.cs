@@ -13,7 +13,7 @@ namespace PellaNia
         {
             InitializeComponent();
             AlertManager.Instance.Completed += Instance_Completed;
-            AlertManager.Instance.GetAndSync().Wait();
+            AlertManager.Instance.GetAndSync();
 			this.PageLocalListView.Refreshing += PageLocalListView_Refreshing;
 
             this.PageLocalListView.ItemSelected += LocalListView_ItemSelected;

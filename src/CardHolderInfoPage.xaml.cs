@@ -18,7 +18,7 @@ namespace PellaNia
 			Title = "Card Holder Info".ToGlobalString();
 			Icon = "barcode-50.png";
 
-			MainTask.Add(Task.Factory.StartNew(async () =>
+			MainTask.Add(Task.Run(async () =>
 			{
 				Device.BeginInvokeOnMainThread(() =>
 				{
@@ -61,7 +61,7 @@ namespace PellaNia
 			Device.BeginInvokeOnMainThread(() =>
 			{
 				IsBusy = false;
-                if (!item.Contains("badid"))
+                if (item == null || !item.Contains("badid"))
 				{
 					if (string.IsNullOrEmpty(item))
 					{

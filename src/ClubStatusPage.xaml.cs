@@ -15,7 +15,7 @@ namespace PellaNia
 			LocalListView.ItemsSource = ClubStatusManager.Instance.GetLocal().Result;
 
 			IsBusy = true;
-			MainTask.Add(Task.Factory.StartNew(async () =>
+			MainTask.Add(Task.Run(async () =>
 			{
 				Device.BeginInvokeOnMainThread(() =>
 				{

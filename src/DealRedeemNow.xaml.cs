@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using Xamarin.Forms;
 
@@ -47,8 +48,18 @@ namespace PellaNia
 			DealRedeemNowPage.countdown.StopUpdating();
 		}
 
+		protected override void OnDisappearing()
+		{
+			// Leaving the page (back, or the drawer popping to root) cancels the redeem.
+			if (countdown != null && !Navigation.NavigationStack.Contains(this))
+				countdown.StopUpdating();
+			base.OnDisappearing();
+		}
+
 		private async void Countdown_Timeout(object sender, EventArgs e)
 		{
+			if (!Navigation.NavigationStack.Contains(this))
+				return;
 			DealManager.Instance.RedeemOffer(Model.Deal);
 			await Navigation.PopToRootAsync();
 		}

@@ -16,12 +16,9 @@ namespace PellaNia
 			storeId = item.id; 
 			Title = "Deals".ToGlobalString();
 
-			DealManager.Instance.Completed += Instance_Completed;
-			DealManager.Instance.CompletedSingle += Instance_CompletedSingle;
-
 			LocalListView.ItemSelected += LocalListView_ItemSelected;
 
-			MainTask.Add(Task.Factory.StartNew (async () => 
+			MainTask.Add(Task.Run(async () => 
 				{
 					Device.BeginInvokeOnMainThread(()=>IsBusy = true);
 					var dealsPage = Model;
@@ -32,6 +29,23 @@ namespace PellaNia
 			)
 			);
 
+		}
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+			DealManager.Instance.Completed += Instance_Completed;
+			DealManager.Instance.CompletedSingle += Instance_CompletedSingle;
+			// The store's deals may have come before the page listened.
+			if (Model.Deals != null)
+				Instance_Completed(storeId, Model.Deals);
+		}
+
+		protected override void OnDisappearing()
+		{
+			DealManager.Instance.Completed -= Instance_Completed;
+			DealManager.Instance.CompletedSingle -= Instance_CompletedSingle;
+			base.OnDisappearing();
 		}
 
 		void Instance_Completed (string id, ObservableCollection<DealModel> item)

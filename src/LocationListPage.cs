@@ -54,7 +54,7 @@ namespace PellaNia
                             }
                             );                          
 
-                            MainTask.Add(Task.Factory.StartNew(async () =>
+                            MainTask.Add(Task.Run(async () =>
                             {
                                 await LocationManager.Instance.GetAndSync();
 
@@ -89,12 +89,11 @@ namespace PellaNia
 			}
 	
 
-            Model.UpdateCollection(item);
-            LocalListView.ItemsSource = Model.Collection;
-            LocalListView.IsRefreshing = false;
-
             Device.BeginInvokeOnMainThread(() => 
                                            {					
+                                               Model.UpdateCollection(item);
+                                               LocalListView.ItemsSource = Model.Collection;
+                                               LocalListView.IsRefreshing = false;
                                                UpdatingScreen.IsVisible = false;
                                                LocationScreen.IsVisible = true;
                                                this.IsBusy = false;
@@ -105,7 +104,7 @@ namespace PellaNia
 
         void LoggedUser_CoordinatesChanged (string latitude, string longitude)
         {	
-            MainTask.Add(Task.Factory.StartNew(async () =>
+            MainTask.Add(Task.Run(async () =>
             {
                 Device.BeginInvokeOnMainThread(() => 
                 {					 
@@ -131,7 +130,7 @@ namespace PellaNia
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            MainTask.Add(Task.Factory.StartNew(async () =>
+            MainTask.Add(Task.Run(async () =>
             {
                 Device.BeginInvokeOnMainThread(() => 
                 {	
@@ -143,12 +142,13 @@ namespace PellaNia
 
                 LocationListPageModel LocalModel = this.Model;
 
-                LocalModel.UpdateCollection(await LocationManager.Instance.GetLocal());
-                LocalModel = null;
-                LocalListView.ItemsSource = Model.Collection;
+                var stores = await LocationManager.Instance.GetLocal();
 
                 Device.BeginInvokeOnMainThread(() => 
                 {	
+                    LocalModel.UpdateCollection(stores);
+                    LocalModel = null;
+                    LocalListView.ItemsSource = Model.Collection;
                     UpdatingScreen.IsVisible = false;
                     LocationScreen.IsVisible = true;
                     this.IsBusy = false;

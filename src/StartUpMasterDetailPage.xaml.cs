@@ -27,7 +27,7 @@ namespace PellaNia
             Detail = ConfigurationManager.Instance.Model.NavigationMap.DrawerMenuItems[0].Page;
 
             MainTask = new ConcurrentBag<Task>();
-            MainTask.Add(Task.Factory.StartNew(async () =>
+            MainTask.Add(Task.Run(async () =>
             {
                 Device.BeginInvokeOnMainThread(() => IsBusy = true);
                 await DownloadUpdatedDataAsync();

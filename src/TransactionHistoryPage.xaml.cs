@@ -33,7 +33,7 @@ namespace PellaNia
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			{
-				if (!item.Contains("badid"))
+				if (item == null || !item.Contains("badid"))
 				{
 					if (string.IsNullOrEmpty(item))
 					{
