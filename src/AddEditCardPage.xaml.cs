@@ -100,7 +100,7 @@ namespace PellaNia
 
                 if (!string.IsNullOrEmpty(item) && item != "0.00~badid~")
                 {
-                    var result = await UserManager.Instance.AddLocal(ConfigurationManager.Instance.LoggedUser);
+                    await UserManager.Instance.AddLocal(ConfigurationManager.Instance.LoggedUser);
                     await this.DisplayAlert("Registration".ToGlobalString(), "Card information has been updated".ToGlobalString(), "OK".ToGlobalString());
 
                     await this.Navigation.PopAsync();

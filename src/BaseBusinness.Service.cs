@@ -59,8 +59,7 @@ namespace PellaNia
         {
             var resp = await _service.Post(item);
             item.id = resp.id;
-            var newitem = await AddLocal(item);
-            return newitem;
+            return await AddLocal(item);
         }
 
         public virtual async Task<ObservableCollection<TModel>> GetAndSync()
@@ -106,14 +105,12 @@ namespace PellaNia
         {
             if (!string.IsNullOrEmpty(remoteItem.id))
             {
-                var data = this.Data;
-                await data.Insert(remoteItem);
+                await Data.Insert(remoteItem);
             }
 
             var local = await GetLocal(new TModel { id = remoteItem.id });
             OnCompletedSingle(Data.OwnerId, local.FirstOrDefault(x => x.id == remoteItem.id));
-            var item = local.FirstOrDefault();
-            return item;
+            return local.FirstOrDefault();
         }
     }
 }

@@ -26,7 +26,7 @@ namespace PellaNia
     }
 
 
-    TData _data = new TData();
+    TData _data;
 
     public BaseBusinness(string database)
     {
@@ -90,9 +90,7 @@ namespace PellaNia
 
     public virtual async Task<ObservableCollection<TModel>> GetLocal(TModel filter)
     {
-      Dictionary<string, string> dicFilter = new Dictionary<string, string>();
-
-      dicFilter = filter.ToDictionary();
+      Dictionary<string, string> dicFilter = filter.ToDictionary();
 
       Dictionary<string, string> newFilter = new Dictionary<string, string>();
 
@@ -109,11 +107,7 @@ namespace PellaNia
           
       }
 
-      var List = await Data.SelectWhere(newFilter);
-
-      ObservableCollection<TModel> mModel = new ObservableCollection<TModel>(List);
-
-      return mModel;
+      return new ObservableCollection<TModel>(await Data.SelectWhere(newFilter));
     }
 
     public virtual async Task<ObservableCollection<TModel>> GetLocal()

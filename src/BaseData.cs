@@ -144,8 +144,6 @@ namespace PellaNia
         public virtual async Task<List<T>> Select()
         {
 
-
-            T singleItem = new T();
             var cmd = new StringBuilder();
             cmd.Append("SELECT * FROM " + typeof(T).Name);
             return await LocalSelect(cmd);
@@ -181,7 +179,6 @@ namespace PellaNia
                     if (reader.HasRows)
                     {
                         var singleItem = (T)Activator.CreateInstance(typeof(T));
-                        var type = singleItem.GetType();
                         var properties = singleItem.GetType().GetProperties()
                             .Where(x => singleItem.NotLocallySaved.Contains(x.Name) == false).ToList();
 

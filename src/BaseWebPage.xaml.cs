@@ -16,7 +16,7 @@ namespace PellaNia
             _html = html;
             _icon = icon;
 
-            Icon = (FileImageSource)_icon;
+            Icon = _icon;
 
             MainLayout.BackgroundColor = Color.FromHex(ConfigurationManager.Instance.Model.BackgroundColor);
 

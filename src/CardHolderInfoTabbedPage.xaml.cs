@@ -16,8 +16,8 @@ namespace PellaNia
         {
             InitializeComponent();
             this.Title = "Transaction History".ToGlobalString();
-            this.Children.Add(new TransactionHistoryPage() { });
-            this.Children.Add(new CardHolderInfoPage() { });
+            this.Children.Add(new TransactionHistoryPage());
+            this.Children.Add(new CardHolderInfoPage());
         }
     }
 }

@@ -17,8 +17,7 @@ namespace PellaNia
 					return string.Empty;
 				}
 
-				var barcodeUrl = $@"http://barcode.tec-it.com/barcode.ashx?translate-esc=off&data={Deal.Barcode}&code={ConfigurationManager.Instance.Model.BarcodeType}&unit=Fit&dpi=96&imagetype=Png&rotation=0&color=000000&bgcolor=FFFFFF&qunit=Mm&quiet=0";
-				return barcodeUrl;
+				return $@"http://barcode.tec-it.com/barcode.ashx?translate-esc=off&data={Deal.Barcode}&code={ConfigurationManager.Instance.Model.BarcodeType}&unit=Fit&dpi=96&imagetype=Png&rotation=0&color=000000&bgcolor=FFFFFF&qunit=Mm&quiet=0";
 			}
 		}
         

@@ -21,10 +21,7 @@ namespace PellaNia
 			MainTask.Add(Task.Run(async () => 
 				{
 					Device.BeginInvokeOnMainThread(()=>IsBusy = true);
-					var dealsPage = Model;
-					var a = await DealManager.Instance.GetStoreOffersAsync(storeId);
-					var oc = new ObservableCollection<DealModel>(a);
-					dealsPage.Deals = oc;
+					Model.Deals = new ObservableCollection<DealModel>(await DealManager.Instance.GetStoreOffersAsync(storeId));
 				}
 			)
 			);

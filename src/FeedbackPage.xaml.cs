@@ -75,13 +75,12 @@ namespace PellaNia
             }
 
             Device.BeginInvokeOnMainThread(() => IsBusy = true );
-            var sender_feedback = FeedbackManager.Instance;
             FeedbackModel item = new FeedbackModel(
                     new LocationModel(){ id = Model.id },
                     IWouldLikeAReplySwitch.IsToggled,
                     IncludeContactInfoSwitch.IsToggled);
             item.Comment = CommentText.Text;
-            sender_feedback.SendFeedback(item);
+            FeedbackManager.Instance.SendFeedback(item);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace PellaNia
         public HomePage()
         {
             Title = ConfigurationManager.Instance.Model.NavigationMap.DrawerMenuItems[0].Title.ToGlobalString();
-            BrandingManager.Instance.Completed += delegate (string Title, ObservableCollection<BrandingModel> item) { 
+            BrandingManager.Instance.Completed += delegate (string id, ObservableCollection<BrandingModel> item) { 
                 Device.BeginInvokeOnMainThread(() => { 
                     BannerLabel.Text = item[0].AppHomeMsg;
                     IsBusy = false;

@@ -60,8 +60,8 @@ namespace PellaNia
         private async void ViewMap(object sender, EventArgs e)
         {
             Model.SetLocation(Model.Latitude, Model.Longitude);
-            var g = string.Format("{0}, {1}", Model.Address, Model.City);
-            await Navigation.PushAsync(new MapPage(Model.GetLocation(), Model.LocalStore, g));
+            var address = string.Format("{0}, {1}", Model.Address, Model.City);
+            await Navigation.PushAsync(new MapPage(Model.GetLocation(), Model.LocalStore, address));
         }
         private async void StoreInfo(object sender, EventArgs e)
         {

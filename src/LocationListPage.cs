@@ -22,12 +22,17 @@ namespace PellaNia
            } 
         async void HandleAction()
         {
-         var result = await LocationManager.Instance.GetLocal();
-         Model.UpdateCollection(result);
-         if (Model.Collection.Count > 0)
-         {
-          await Navigation.PushAsync(new StoresMapPage(Model.Collection));            
-        }                     else                 {                  await DisplayAlert("Locations".ToGlobalString(), "Stores not available".ToGlobalString(), "Ok".ToGlobalString());              }                    }
+            var result = await LocationManager.Instance.GetLocal();
+            Model.UpdateCollection(result);
+            if (Model.Collection.Count > 0)
+            {
+                await Navigation.PushAsync(new StoresMapPage(Model.Collection));
+            }
+            else
+            {
+                await DisplayAlert("Locations".ToGlobalString(), "Stores not available".ToGlobalString(), "Ok".ToGlobalString());
+            }
+        }
         Command ExecuteLoadStoresCommand
         {
             get
@@ -140,14 +145,11 @@ namespace PellaNia
                 }
                 );
 
-                LocationListPageModel LocalModel = this.Model;
-
                 var stores = await LocationManager.Instance.GetLocal();
 
                 Device.BeginInvokeOnMainThread(() => 
                 {	
-                    LocalModel.UpdateCollection(stores);
-                    LocalModel = null;
+                    Model.UpdateCollection(stores);
                     LocalListView.ItemsSource = Model.Collection;
                     UpdatingScreen.IsVisible = false;
                     LocationScreen.IsVisible = true;

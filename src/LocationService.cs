@@ -18,22 +18,16 @@ namespace PellaNia
     {
       if (e.Error == null)
       {
-        localstores[] storeModel = e.Result;
-
         try
         {
 
           List<LocationModel> locationmodel = new List<LocationModel>();
-          foreach(localstores model in storeModel)
+          foreach(localstores model in e.Result)
           {
-            locationmodel.Add(((localstores)model).ToModel());
+            locationmodel.Add(model.ToModel());
           }
 
-          Response<LocationModel> response = new Response<LocationModel>();
-
-          response.result = new List<LocationModel>(locationmodel);
-
-          OnCompleted(response.result);
+          OnCompleted(locationmodel);
 
         }
         catch (System.Exception ex)

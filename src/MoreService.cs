@@ -34,8 +34,7 @@ namespace PellaNia
         {
             if (e.Error == null)
             {
-                string item = e.Result;
-                OnCompletedHtml(item, "Icons");
+                OnCompletedHtml(e.Result, "Icons");
             }
         }
 
@@ -43,8 +42,7 @@ namespace PellaNia
         {
             if (e.Error == null)
             {
-                string item = e.Result;
-                OnCompletedHtml(item, "AboutUs");
+                OnCompletedHtml(e.Result, "AboutUs");
             }
         }
 

@@ -35,8 +35,6 @@ namespace PellaNia
 
         private void Instance_Completed(string id, ObservableCollection<MoreModel> item)
         {
-            MorePageModel model = new MorePageModel();
-
             Title = "More".ToGlobalString();
             Device.BeginInvokeOnMainThread(() =>
             {
@@ -44,17 +42,12 @@ namespace PellaNia
                 // Only the first element is read, so the collection must hold at least one item.
                 var result = item[0];
 
-
-                model.AboutUs = result.AboutUs;
-                model.HowItWorks = result.HowItWorks;
-
-
                 // Clearing first means each new completion replaces the two tabs instead of adding
                 // duplicates.
                 this.Children.Clear();
 
-                this.Children.Add(new BaseWebPage(model.HowItWorks, "How it works".ToGlobalString(), "support-32.png"));
-                this.Children.Add(new BaseWebPage(model.AboutUs, "About us".ToGlobalString(), "about-32.png"));
+                this.Children.Add(new BaseWebPage(result.HowItWorks, "How it works".ToGlobalString(), "support-32.png"));
+                this.Children.Add(new BaseWebPage(result.AboutUs, "About us".ToGlobalString(), "about-32.png"));
             });
         }
     }

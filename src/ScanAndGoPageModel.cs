@@ -39,8 +39,7 @@ namespace PellaNia
                 {
                     return string.Empty;
                 }
-                var val = string.Format("http://barcode.tec-it.com/barcode.ashx?translate-esc=off&data={0}&code={1}&unit=Fit&dpi=96&imagetype=Png&rotation=0&color=000000&bgcolor=FFFFFF&qunit=Mm&quiet=0", ConfigurationManager.Instance.LoggedUser.CardNumber, ConfigurationManager.Instance.Model.BarcodeType);
-                return val;
+                return string.Format("http://barcode.tec-it.com/barcode.ashx?translate-esc=off&data={0}&code={1}&unit=Fit&dpi=96&imagetype=Png&rotation=0&color=000000&bgcolor=FFFFFF&qunit=Mm&quiet=0", ConfigurationManager.Instance.LoggedUser.CardNumber, ConfigurationManager.Instance.Model.BarcodeType);
 
             }
         }

@@ -8,8 +8,6 @@ namespace PellaNia
 		{
 			BannerImage = "banner-PunchCard@2x.png".ToImageUrl();
 			TransactionsBannerLabel = "Transactions".ToGlobalString();
-			TransactionsCollection = new ObservableCollection<TransactionsModel>();
-
 			TransactionsCollection = TransactionManager.Instance.GetLocal().Result;
 		}
 

@@ -12,10 +12,10 @@ namespace PellaNia
 		{
 			if (e.Error == null)
 			{
-				var t = e.Result;
-				if (t != null)
+				var transactions = e.Result;
+				if (transactions != null)
 				{
-					OnCompleted(t.data.ToModel());
+					OnCompleted(transactions.data.ToModel());
 				}
 			}
 		}

@@ -156,8 +156,8 @@ namespace PellaNia
 
         public bool RegisterKickbackCard(UserModel item)
         {
-            var ext = WebServices.KBRegistered(item.CardNumber, ConfigurationManager.Instance.Model.SubProgramID);
-            if (!ext)
+            var registered = WebServices.KBRegistered(item.CardNumber, ConfigurationManager.Instance.Model.SubProgramID);
+            if (!registered)
             {
                 this.OnError("Card Number is not valid".ToGlobalString());
                 return false;
