@@ -66,10 +66,11 @@ namespace PellaNia
             var cmd = new StringBuilder();
             cmd.Append("INSERT OR REPLACE INTO ").Append(tableName);
             cmd.Append(" ( ");
-            cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => x.Key)));
+            var values = item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).ToList();
+            cmd.Append(string.Join(",", values.Select(x => x.Key)));
 
             cmd.Append(", id ) VALUES (");
-            cmd.Append(string.Join(",", item.ToDictionary().Where(x => !String.IsNullOrEmpty(x.Value)).Select(x => AddParameter(command, x.Value))));
+            cmd.Append(string.Join(",", values.Select(x => AddParameter(command, x.Value))));
             cmd.Append(",(SELECT id FROM " + tableName + " WHERE id = " + AddParameter(command, item.id ?? string.Empty) + ")); ");
             return cmd;
         }

@@ -21,13 +21,7 @@ namespace PellaNia
         try
         {
 
-          List<LocationModel> locationmodel = new List<LocationModel>();
-          foreach(localstores model in e.Result)
-          {
-            locationmodel.Add(model.ToModel());
-          }
-
-          OnCompleted(locationmodel);
+          OnCompleted(e.Result.ToModel());
 
         }
         catch (System.Exception ex)
